@@ -209,19 +209,19 @@ namespace 通用
                     case "随机命名":
                         if (this.radioButton_随机小写字母.Checked)
                         {
-                            newName = UtilityHelper.取随机字符串(string.Empty, randomLength);
+                            newName = UtilityHelper.取随机字符串("abcdefghijklmnopqrstuvwxyz", randomLength);
                         }
                         if (this.radioButton_随机数字.Checked)
                         {
-                            newName = UtilityHelper.取随机字符串(string.Empty, randomLength);
+                            newName = UtilityHelper.取随机字符串("0123456789", randomLength);
                         }
                         if (this.radioButton_随机大写字母.Checked)
                         {
-                            newName = UtilityHelper.取随机字符串(string.Empty, randomLength);
+                            newName = UtilityHelper.取随机字符串("ABCDEFGHIJKLMNOPQRSTUVWXYZ", randomLength);
                         }
                         if (this.radioButton_随机混合.Checked)
                         {
-                            newName = UtilityHelper.取随机字符串(string.Empty, randomLength);
+                            newName = UtilityHelper.取随机字符串("abcdefghijklmnopqrstuvwxyzABCDEFGHIJKLMNOPQRSTUVWXYZ0123456789", randomLength);
                         }
                         break;
                     case "根据列表批量重命名":
@@ -262,7 +262,7 @@ namespace 通用
         {
             string systemId = UtilityHelper.GetSystemId();
             string 卡密 = UtilityHelper.读入文件(UtilityHelper.qu_mulu() + "config\\kami.ini");
-            MessageBox.Show(UtilityHelper.PostWebRequest("http://203.0.113.10:8835/verify.php", "yzjqm=" + systemId + "&yzkami=" + 卡密 + "&jian=1"));
+            MessageBox.Show(UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "verify.php", "yzjqm=" + systemId + "&yzkami=" + 卡密 + "&jian=1"));
         }
 
         private string 取检测模板(int sno)
@@ -719,7 +719,7 @@ namespace 通用
             int timeout = 60;
             while (HtmlText == null || HtmlText == "null")
             {
-                this.WaitTime(1);
+                WaitTime(1);
                 timeout--;
                 if (timeout <= 0)
                     break;
@@ -734,7 +734,7 @@ namespace 通用
 
         public static string 格式化代码(string srcText)
         {
-            srcText = UtilityHelper.格式化html(srcText);
+            srcText = 格式化html(srcText);
             srcText = srcText.Replace("\\u003C", "<").Replace(">", ">").Replace("\\n", "\r\n").Replace("\\t", string.Empty)
                 .Replace("\\", string.Empty);
             return srcText;
@@ -754,7 +754,7 @@ namespace 通用
             this.quthmlold();
             while (sget_old == string.Empty)
             {
-                this.WaitTime(1);
+                WaitTime(1);
             }
         }
 

@@ -16,7 +16,7 @@ namespace 通用
         /// </summary>
         private void ProcessBatchRewrite()
         {
-            var result = int.Parse(UtilityHelper.HttpGet("http://203.0.113.10:8835/wycpd/?mark=pc", "u"));
+            var result = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
 
             if (listView_批量文章伪原创.Items.Count > 0)
             {
@@ -24,7 +24,7 @@ namespace 通用
                 for (var i = 0; i < listView_批量文章伪原创.Items.Count; i++)
                 {
                     var jqm = UtilityHelper.GetSystemId();
-                    var getresult = int.Parse(UtilityHelper.PostWebRequest("http://203.0.113.10:8835/api.php", "yzjqm=" + jqm + "&yzkami=" + LicenseCode + "&no=1"));
+                    var getresult = int.Parse(UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yzjqm=" + jqm + "&yzkami=" + LicenseCode + "&no=1"));
                     if (getresult > 0)
                     {
                         var 文件名 = listView_批量文章伪原创.Items[i].SubItems[1].Text;
@@ -54,7 +54,7 @@ namespace 通用
 
                             hcd = wyc.main(hcd, textBox_批量伪原创_锁词.Text);
 
-                            hcd = hcd + "你今日的剩余条数：" + UtilityHelper.PostWebRequest("http://203.0.113.10:8835/api.php", "yzjqm=" + jqm2 + "&yzkami=" + kami2 + "&jian=1");
+                            hcd = hcd + "你今日的剩余条数：" + UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yzjqm=" + jqm2 + "&yzkami=" + kami2 + "&jian=1");
 
                             if (UtilityHelper.寻找文本(hcd, "你今日的剩余条数")) 
                             {
@@ -84,7 +84,7 @@ namespace 通用
 
                             hcd = wyc.main(hcd, textBox_批量伪原创_锁词.Text);
                                                                               
-                            hcd = hcd + "你今日的剩余条数：" + UtilityHelper.PostWebRequest("http://203.0.113.10:8835/api.php", "yzjqm=" + jqm2 + "&yzkami=" + kami2 + "&jian=1");
+                            hcd = hcd + "你今日的剩余条数：" + UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yzjqm=" + jqm2 + "&yzkami=" + kami2 + "&jian=1");
 
                             if (UtilityHelper.寻找文本(hcd, "你今日的剩余条数"))
                             {
@@ -167,7 +167,7 @@ namespace 通用
             var suoci = textBox_批量伪原创_锁词.Text;
             try
             {
-                nr = UtilityHelper.PostWebRequest("http://203.0.113.10:8835/api.php", "yc=" + nr + "&yzjqm=" + jqm + "&yzkami=" + kami + "&suoci=" + suoci);
+                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yc=" + nr + "&yzjqm=" + jqm + "&yzkami=" + kami + "&suoci=" + suoci);
                 nr = nr.Replace("\n", "\r\n");
             }
             catch (Exception)
@@ -253,7 +253,7 @@ namespace 通用
                     var jqm = UtilityHelper.GetSystemId();
                     var kami2 = LicenseCode;
 
-                    var jqm2 = UtilityHelper.PostWebRequest("http://203.0.113.10:8835/api.php", "yzjqm=" + jqm + "&yzkami=" + KEY + "&no=1");
+                    var jqm2 = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yzjqm=" + jqm + "&yzkami=" + KEY + "&no=1");
                     label_剩余数量.Text = "今日还可以伪原创" + jqm2.ToString() + "条";
 
 
@@ -376,7 +376,7 @@ namespace 通用
                 //结果为空时换平台重试，直到有内容
                 while (UtilityHelper.删全部空(result2) == string.Empty)
                 {
-                    var tt2 = int.Parse(UtilityHelper.HttpGet("http://203.0.113.10:8835/wycpd/?mark=pc", "u"));
+                    var tt2 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
                     result2 = 单机伪原创(内容, tt2, false);
                 }
 
@@ -402,7 +402,7 @@ namespace 通用
                 //结果为空时换平台重试，直到有内容
                 while (UtilityHelper.删全部空(result2) == string.Empty)
                 {
-                    var tt2 = int.Parse(UtilityHelper.HttpGet("http://203.0.113.10:8835/wycpd/?mark=pc", "u"));
+                    var tt2 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
                     result2 = 单机伪原创(内容, tt2, false);
                 }
 
@@ -834,7 +834,7 @@ namespace 通用
 
         private void textBox_结果展示_TextChanged(object sender, EventArgs e)
         {
-            label_原创度.Text = "与原文相似度" + (UtilityHelper.levenshteinf(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+            label_原创度.Text = "与原文相似度" + (levenshtein1(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
 
         }
 

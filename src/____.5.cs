@@ -2028,7 +2028,7 @@ namespace 通用
             this.webView_原创度检测.Location = new Point(768, 99);
             this.webView_原创度检测.Name = "webView_原创度检测";
             this.webView_原创度检测.Size = new Size(84, 59);
-            this.webView_原创度检测.Source = new Uri("http://203.0.113.10:8835/g/chachongtest.html", UriKind.Absolute);
+            this.webView_原创度检测.Source = new Uri(UtilityHelper.服务器地址 + "g/chachongtest.html", UriKind.Absolute);
             this.webView_原创度检测.TabIndex = 50;
             this.webView_原创度检测.Visible = false;
             this.webView_原创度检测.ZoomFactor = 1D;
@@ -2783,6 +2783,7 @@ namespace 通用
             this.button_内容替换_停止.TabIndex = 53;
             this.button_内容替换_停止.Text = "停止替换";
             this.button_内容替换_停止.UseVisualStyleBackColor = false;
+            this.button_内容替换_停止.Click += new System.EventHandler(this.button_内容替换_停止_Click);
             // 
             // button_内容替换_启动
             // 

@@ -542,9 +542,9 @@ namespace 通用
                     
                 }
                 this.textBox_源内容.Text = text;
-                // levenshteinf returns a 0–1 ratio that is shown as a whole percent. For example,
+                // levenshtein1 returns a 0–1 ratio that is shown as a whole percent. For example,
                 // 0.374 is displayed as "37%".
-                this.label_原创度.Text = "与原文相似度" + (UtilityHelper.levenshteinf(this.textBox_源内容.Text, this.textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+                this.label_原创度.Text = "与原文相似度" + (levenshtein1(this.textBox_源内容.Text, this.textBox_结果展示.Text) * 100f).ToString("#0") + "%";
             }
         }
         /// <summary>
@@ -579,7 +579,7 @@ namespace 通用
             string text5 = this.textBox_锁词.Text;
             try
             {
-                nr = UtilityHelper.PostWebRequest("http://203.0.113.10:8835/mk_zimeiti.php", "yc=" + nr + "&token=" + text3 + "&yzjqm=" + systemId + "&yzkami=" + text4 + "&suoci=" + text5);
+                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + text3 + "&yzjqm=" + systemId + "&yzkami=" + text4 + "&suoci=" + text5);
                 if (是否是内容)
                 {
                     nr = nr.Replace("\n", "\r\n");
