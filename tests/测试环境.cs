@@ -1,0 +1,164 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace 通用.Tests
+{
+    /// <summary>
+    /// 所有测试共用的环境：本机上的服务器替身、一个由测试决定回答什么的网页服务器（WebView2 替身的根地址指向它），
+    /// 以及自动回答消息框的线程。
+    /// </summary>
+    public static class 测试环境
+    {
+        /// <summary>网页服务器的回答：由各测试设置，参数是请求的路径和查询（以主机名开头）。</summary>
+        public static Func<string, string> 网页 = 路径 => null;
+
+        /// <summary>弹出过的消息框，按顺序记下它们的文字。</summary>
+        public static readonly ConcurrentQueue<string> 消息 = new ConcurrentQueue<string>();
+
+        public static string 网页根地址;
+
+        static 测试环境()
+        {
+            服务器替身.服务器.启动("http://127.0.0.1:" + 空闲端口() + "/");
+            UtilityHelper.服务器地址 = ((HttpListener)typeof(服务器替身.服务器).GetField("监听", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null)).Prefixes.First();
+            网页根地址 = "http://127.0.0.1:" + 空闲端口() + "/";
+            var 监听 = new HttpListener();
+            监听.Prefixes.Add(网页根地址);
+            监听.Start();
+            Microsoft.Web.WebView2.WinForms.WebView2.根地址 = 网页根地址;
+            new Thread(() =>
+            {
+                while (true)
+                {
+                    HttpListenerContext 请求 = 监听.GetContext();
+                    string 回答 = 网页(请求.Request.Url.PathAndQuery.TrimStart('/'));
+                    byte[] 字节 = Encoding.UTF8.GetBytes(回答 ?? "not found");
+                    请求.Response.StatusCode = 回答 == null ? 404 : 200;
+                    请求.Response.OutputStream.Write(字节, 0, 字节.Length);
+                    请求.Response.Close();
+                }
+            }) { IsBackground = true }.Start();
+            new Thread(回答消息框) { IsBackground = true }.Start();
+        }
+
+        public static void 准备()
+        {
+            while (消息.TryDequeue(out _))
+            {
+            }
+            网页 = 路径 => null;
+            服务器替身.服务器.剩余条数 = 0;
+        }
+
+        private static int 空闲端口()
+        {
+            var 端口 = new TcpListener(IPAddress.Loopback, 0);
+            端口.Start();
+            int 号 = ((IPEndPoint)端口.LocalEndpoint).Port;
+            端口.Stop();
+            return 号;
+        }
+
+        /// <summary>
+        /// Mono 的消息框是一个窗体：记下文字并回答它。问是否打开文件夹时答“否”，其他都答“是”。
+        /// </summary>
+        private static void 回答消息框()
+        {
+            var 已回答 = new System.Collections.Generic.HashSet<Form>();
+            while (true)
+            {
+                Thread.Sleep(50);
+                Form[] 窗体;
+                try
+                {
+                    窗体 = Application.OpenForms.Cast<Form>().ToArray();
+                }
+                catch (InvalidOperationException)
+                {
+                    continue;
+                }
+                foreach (Form 框 in 窗体.Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated && !已回答.Contains(f)))
+                {
+                    string 文字 = (string)框.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(框);
+                    已回答.Add(框);
+                    消息.Enqueue(文字);
+                    DialogResult 答 = 文字.Contains("是否需要打开") ? DialogResult.No : DialogResult.Yes;
+                    框.BeginInvoke((Action)(() => 框.DialogResult = 答));
+                }
+            }
+        }
+    }
+
+    /// <summary>
+    /// 一个显示出来的主窗口（启动时的授权验证被替身拒绝），以及读写它私有成员的办法。
+    /// </summary>
+    public sealed class 窗口 : IDisposable
+    {
+        private const BindingFlags 成员 = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public readonly 启动窗口 主窗口;
+
+        public 窗口()
+        {
+            测试环境.准备();
+            主窗口 = new 启动窗口();
+            主窗口.Show();
+            Application.DoEvents();
+        }
+
+        public T 取<T>(string 名字)
+        {
+            return (T)typeof(启动窗口).GetField(名字, 成员).GetValue(主窗口);
+        }
+
+        public void 设(string 名字, object 值)
+        {
+            typeof(启动窗口).GetField(名字, 成员).SetValue(主窗口, 值);
+        }
+
+        public object 调用(string 名字, params object[] 参数)
+        {
+            try
+            {
+                return typeof(启动窗口).GetMethod(名字, 成员).Invoke(主窗口, 参数);
+            }
+            catch (TargetInvocationException ex)
+            {
+                throw ex.InnerException;
+            }
+        }
+
+        public void 点击(string 按钮)
+        {
+            调用(按钮 + "_Click", 主窗口, EventArgs.Empty);
+        }
+
+        /// <summary>像按钮那样在新线程上运行窗口的方法，把线程记进 线程字段，等它结束。</summary>
+        public void 线程运行(string 方法, string 线程字段)
+        {
+            var 线程 = new Thread(() => 调用(方法));
+            设(线程字段, 线程);
+            线程.Start();
+            Assert.True(线程.Join(TimeSpan.FromMinutes(2)), 方法 + " 没有结束");
+        }
+
+        public void Dispose()
+        {
+            foreach (Form 窗体 in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                窗体.Dispose();
+            }
+            主窗口.Dispose();
+        }
+    }
+}
