@@ -7,6 +7,9 @@ using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
+using DocumentFormat.OpenXml;
+using DocumentFormat.OpenXml.Packaging;
+using W = DocumentFormat.OpenXml.Wordprocessing;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -26,6 +29,9 @@ namespace 通用.Tests
         public static readonly ConcurrentQueue<string> 消息 = new ConcurrentQueue<string>();
 
         public static string 网页根地址;
+
+        /// <summary>打开文件的对话框里要选的文件。</summary>
+        public static string[] 要选的文件 = new string[0];
 
         static 测试环境()
         {
@@ -57,7 +63,45 @@ namespace 通用.Tests
             {
             }
             网页 = 路径 => null;
+            要选的文件 = new string[0];
             服务器替身.服务器.剩余条数 = 0;
+        }
+
+        private static System.Collections.Generic.IEnumerable<Control> 全部控件(Control 父)
+        {
+            foreach (Control 子 in 父.Controls)
+            {
+                yield return 子;
+                foreach (Control 孙 in 全部控件(子))
+                {
+                    yield return 孙;
+                }
+            }
+        }
+
+        /// <summary>新建一个空的临时文件夹。</summary>
+        public static string 临时文件夹()
+        {
+            string 文件夹 = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "通用测试", Guid.NewGuid().ToString("N"));
+            System.IO.Directory.CreateDirectory(文件夹);
+            return 文件夹;
+        }
+
+        /// <summary>写一个每段一行文字的 .docx。</summary>
+        public static void 写Word(string 路径, params string[] 段落)
+        {
+            using (var 文档 = WordprocessingDocument.Create(路径, WordprocessingDocumentType.Document))
+            {
+                文档.AddMainDocumentPart().Document = new W.Document(new W.Body(段落.Select(t => new W.Paragraph(new W.Run(new W.Text(t))))));
+            }
+        }
+
+        public static string 读Word(string 路径)
+        {
+            using (var 文档 = WordprocessingDocument.Open(路径, false))
+            {
+                return string.Join("\n", 文档.MainDocumentPart.Document.Body.Elements<W.Paragraph>().Select(p => p.InnerText));
+            }
         }
 
         private static int 空闲端口()
@@ -94,6 +138,22 @@ namespace 通用.Tests
                     消息.Enqueue(文字);
                     DialogResult 答 = 文字.Contains("是否需要打开") ? DialogResult.No : DialogResult.Yes;
                     框.BeginInvoke((Action)(() => 框.DialogResult = 答));
+                }
+                // 打开文件的对话框：在文件名框里填上 要选的文件 再按“打开”；选文件夹的对话框：按“确定”，选中它原先的文件夹。
+                foreach (Form 框 in 窗体.Where(f => f.GetType().Name == "DialogForm" && f.Visible && !已回答.Contains(f)))
+                {
+                    已回答.Add(框);
+                    框.BeginInvoke((Action)(() =>
+                    {
+                        ComboBox 文件名 = 全部控件(框).OfType<ComboBox>().Where(c => c.GetType() == typeof(ComboBox)).ElementAtOrDefault(1);
+                        if (文件名 == null)
+                        {
+                            框.DialogResult = DialogResult.OK;
+                            return;
+                        }
+                        文件名.Text = string.Join(" ", 要选的文件.Select(路径 => "\"" + 路径 + "\""));
+                        全部控件(框).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    }));
                 }
             }
         }
