@@ -695,7 +695,7 @@ namespace 通用
                 ReloadCheckPage();
                 if (item != string.Empty)
                 {
-                    int dqid = int.Parse(item);
+                    int dqid = int.Parse(item) - ydlsjl;
                     if (dqid < szsurls.Length)
                     {
                         dqstr = szsurls[dqid];
@@ -826,7 +826,7 @@ namespace 通用
                 ReloadCheckPage();
                 if (item != string.Empty)
                 {
-                    int dqid = int.Parse(item);
+                    int dqid = int.Parse(item) - ydlsjl;
                     if (dqid < szsurls.Length)
                     {
                         dqstr = szsurls[dqid];

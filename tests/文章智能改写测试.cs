@@ -26,7 +26,7 @@ namespace 通用.Tests
                 Assert.Equal("与原文相似度32%", 窗口.取<Label>("label_原创度").Text);
 
                 窗口.点击("button_一键复制_伪原创");
-                Assert.Equal(服务器替身.服务器.拒绝, Clipboard.GetText());
+                Assert.Equal(服务器替身.服务器.拒绝, 测试环境.剪贴板());
 
                 CheckBox 清除空行 = 窗口.取<CheckBox>("checkBox_清除空行");
                 源内容.Text = "第一段 文字\r\n\r\n\r\n第二段";

@@ -79,6 +79,13 @@ namespace 通用.Tests
             }
         }
 
+        /// <summary>剪贴板上的文字；X11 的剪贴板要先处理完窗口消息才拿得到。</summary>
+        public static string 剪贴板()
+        {
+            Application.DoEvents();
+            return Clipboard.GetText();
+        }
+
         /// <summary>新建一个空的临时文件夹。</summary>
         public static string 临时文件夹()
         {
