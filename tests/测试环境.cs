@@ -126,6 +126,7 @@ namespace 通用.Tests
         private static void 回答消息框()
         {
             var 已回答 = new System.Collections.Generic.HashSet<Form>();
+            var 对话框 = new System.Collections.Generic.Dictionary<Form, System.Diagnostics.Stopwatch>();
             while (true)
             {
                 Thread.Sleep(50);
@@ -147,8 +148,17 @@ namespace 通用.Tests
                     框.BeginInvoke((Action)(() => 框.DialogResult = 答));
                 }
                 // 打开文件的对话框：在文件名框里填上 要选的文件 再按“打开”；选文件夹的对话框：按“确定”，选中它原先的文件夹。
+                // Mono 的文件对话框打开后还在后台读文件夹，这时按“打开”会卡住：打开半秒以后再答。
                 foreach (Form 框 in 窗体.Where(f => f.GetType().Name == "DialogForm" && f.Visible && !已回答.Contains(f)))
                 {
+                    if (!对话框.ContainsKey(框))
+                    {
+                        对话框[框] = System.Diagnostics.Stopwatch.StartNew();
+                    }
+                    if (对话框[框].ElapsedMilliseconds < 500)
+                    {
+                        continue;
+                    }
                     已回答.Add(框);
                     框.BeginInvoke((Action)(() =>
                     {
@@ -210,13 +220,21 @@ namespace 通用.Tests
             调用(按钮 + "_Click", 主窗口, EventArgs.Empty);
         }
 
-        /// <summary>像按钮那样在新线程上运行窗口的方法，把线程记进 线程字段，等它结束。</summary>
+        /// <summary>
+        /// 像按钮那样在新线程上运行窗口的方法，把线程记进 线程字段，等它结束。等的时候照常处理窗口消息：
+        /// 那个线程改列表时，Mono 会把消息送回窗口的线程并等它处理。
+        /// </summary>
         public void 线程运行(string 方法, string 线程字段)
         {
             var 线程 = new Thread(() => 调用(方法));
             设(线程字段, 线程);
             线程.Start();
-            Assert.True(线程.Join(TimeSpan.FromMinutes(2)), 方法 + " 没有结束");
+            var 计时 = System.Diagnostics.Stopwatch.StartNew();
+            while (!线程.Join(50))
+            {
+                Application.DoEvents();
+                Assert.True(计时.Elapsed < TimeSpan.FromMinutes(2), 方法 + " 没有结束");
+            }
         }
 
         public void Dispose()
