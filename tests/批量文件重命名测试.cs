@@ -99,7 +99,7 @@ namespace 通用.Tests
 
                 列表.Items[0].Selected = true;
                 窗口.点击("button_重命名删除选中列表");
-                Assert.Equal(1, 列表.Items.Count);
+                Assert.Single(列表.Items);
                 窗口.点击("button_重命名清空列表");
                 Assert.Equal("您已添加 0 个文件！", 窗口.取<Label>("label_统计信息").Text);
 

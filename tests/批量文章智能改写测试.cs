@@ -80,7 +80,7 @@ namespace 通用.Tests
                 }
 
                 窗口.点击("button_批量伪原创_清空列表");
-                Assert.Equal(0, 列表.Items.Count);
+                Assert.Empty(列表.Items);
             }
         }
 

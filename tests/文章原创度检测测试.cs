@@ -52,7 +52,7 @@ namespace 通用.Tests
 
                 // 授权被拒绝时，开始检测什么也不做。
                 窗口.点击("button_原创度检测");
-                Assert.Equal(0, 结果.Items.Count);
+                Assert.Empty(结果.Items);
 
                 窗口.调用("检测百度的原创度", 正文);
                 窗口.调用("检测头条的原创度", 正文);
