@@ -365,15 +365,15 @@ namespace 通用
             {
                 return 100f;
             }
-            float 相似度 = 0f;
+            float 相似度 = -1f;
             string 链接 = string.Empty;
             foreach (string 结果 in UtilityHelper.取中间_批量(html, 模板[3], 模板[4]))
             {
                 int 标红字数 = UtilityHelper.取中间_批量(结果, 模板[5], 模板[6]).Sum(词 => 词.Length);
                 float 这条 = Math.Min(1f, (float)标红字数 / 语句.Length);
-                if (这条 > 相似度 || 链接 == string.Empty)
+                if (这条 > 相似度)
                 {
-                    相似度 = Math.Max(相似度, 这条);
+                    相似度 = 这条;
                     链接 = UtilityHelper.取中间(结果, 模板[7], 模板[8]);
                 }
             }
@@ -381,7 +381,7 @@ namespace 通用
             {
                 this.TargetUrl += 链接 + "|";
             }
-            return 相似度;
+            return Math.Max(相似度, 0f);
         }
 
         private void textBox_原创度标题_Click(object sender, EventArgs e)
