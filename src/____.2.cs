@@ -186,7 +186,7 @@ namespace 通用
                         }
                         if (this.radioButton_重命名_插入字符自定义位置.Checked)
                         {
-                            if (insertPosition <= baseName.Length)
+                            if (insertPosition >= 0 && insertPosition <= baseName.Length)
                             {
                                 newName = baseName.Insert(insertPosition, insertText);
                             }
@@ -232,10 +232,15 @@ namespace 通用
                         }
                         break;
                 }
-                if (File.Exists(directory + baseName + extension) && baseName != newName && !File.Exists(directory + newName + extension))
+                // 只改字母大小写时，不区分大小写的文件系统把新名字认作原文件本身：这时照样改名，也不再删除原名（删的就是改好的文件）。
+                bool 只改大小写 = string.Equals(baseName, newName, StringComparison.OrdinalIgnoreCase) && !Directory.GetFiles(directory, newName + extension).Contains(directory + newName + extension);
+                if (File.Exists(directory + baseName + extension) && baseName != newName && (只改大小写 || !File.Exists(directory + newName + extension)))
                 {
                     File.Move(directory + baseName + extension, directory + newName + extension);
-                    File.Delete(directory + baseName + extension);
+                    if (!只改大小写)
+                    {
+                        File.Delete(directory + baseName + extension);
+                    }
                 }
                 this.listView_文件重命名.Items[i].SubItems[2].Text = newName + extension;
                 this.listView_文件重命名.Items[i].SubItems[1].Text = newName + extension;
@@ -340,7 +345,7 @@ namespace 通用
                     distance[i, j] = Math.Min(Math.Min(distance[i - 1, j - 1] + cost, distance[i, j - 1] + 1), distance[i - 1, j] + 1);
                 }
             }
-            return 1f - (float)distance[length1, length2] / (float)Math.Max(str1.Length, str2.Length);
+            return 1f - (float)distance[length1, length2] / (float)Math.Max(1, Math.Max(str1.Length, str2.Length));
         }
 
         private void tabControl1_DrawItem(object sender, DrawItemEventArgs e)
@@ -390,7 +395,7 @@ namespace 通用
                 {
                     count++;
                     fileName = UtilityHelper.取文件名_带后缀(filePath);
-                    folder = filePath.Replace(fileName, string.Empty);
+                    folder = filePath.Remove(filePath.Length - fileName.Length);
                     ext = Path.GetExtension(filePath);
                     var item = new ListViewItem();
                     item.Text = count.ToString();
@@ -439,7 +444,7 @@ namespace 通用
                             {
                                 count++;
                                 fileName = UtilityHelper.取文件名_带后缀(filePath);
-                                folder = filePath.Replace(fileName, string.Empty);
+                                folder = filePath.Remove(filePath.Length - fileName.Length);
                                 ext = Path.GetExtension(filePath);
                                 var item = new ListViewItem();
                                 item.Text = count.ToString();
@@ -466,7 +471,7 @@ namespace 通用
                             {
                                 count++;
                                 fileName = UtilityHelper.取文件名_带后缀(filePath);
-                                folder = filePath.Replace(fileName, string.Empty);
+                                folder = filePath.Remove(filePath.Length - fileName.Length);
                                 ext = Path.GetExtension(filePath);
                                 var item = new ListViewItem();
                                 item.Text = count.ToString();
@@ -587,8 +592,10 @@ namespace 通用
                         unKeyValue = false;
                     if (code == null)
                         UtilityHelper.word_replace(sj, oldstr, newstr, unKeyValue);
-                    else
+                    else if (unKeyValue)
                         content = content.Replace(oldstr, newstr);
+                    else
+                        content = Regex.Replace(content, Regex.Escape(oldstr), newstr.Replace("$", "$$"), RegexOptions.IgnoreCase);
                 }
                 if (ty == ".txt" && checkBox_一键排版.Checked)
                 {
@@ -735,7 +742,7 @@ namespace 通用
         public static string 格式化代码(string srcText)
         {
             srcText = 格式化html(srcText);
-            srcText = srcText.Replace("\\u003C", "<").Replace(">", ">").Replace("\\n", "\r\n").Replace("\\t", string.Empty)
+            srcText = srcText.Replace("\\u003C", "<").Replace("\\u003E", ">").Replace("\\n", "\r\n").Replace("\\t", string.Empty)
                 .Replace("\\", string.Empty);
             return srcText;
         }

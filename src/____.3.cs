@@ -15,7 +15,8 @@ namespace 通用
 {
     public partial class 启动窗口 : Form
     {
-        public void zhanxian()
+        /// <param name="重试">重新抓取时为 true：内容仍为空时不再往下重试，整篇至多重试三次。</param>
+        public void zhanxian(bool 重试 = false)
         {
             webView_生成器.Visible = false;
             textBox_标题.Text = "正在处理数据中,请勿操作窗口控件......";
@@ -108,17 +109,17 @@ namespace 通用
             {
                 MessageBox.Show("如果内容不能正常展现，出现安全验证，原因是当前ip生成文章太频繁，被限制，请重启网络（例如:光猫）以后再次使用本工具！", "提示！");
             }
-            if (UtilityHelper.删全部空(textBox_内容.Text) == string.Empty)
+            if (!重试 && UtilityHelper.删全部空(textBox_内容.Text) == string.Empty)
             {
-                zhanxian();
+                zhanxian(true);
             }
-            if (UtilityHelper.删全部空(textBox_内容.Text) == string.Empty)
+            if (!重试 && UtilityHelper.删全部空(textBox_内容.Text) == string.Empty)
             {
-                zhanxian();
+                zhanxian(true);
             }
-            if (UtilityHelper.删全部空(textBox_内容.Text) == string.Empty)
+            if (!重试 && UtilityHelper.删全部空(textBox_内容.Text) == string.Empty)
             {
-                zhanxian();
+                zhanxian(true);
             }
                 #endregion
                 webView_生成器.Visible = false;
@@ -318,7 +319,7 @@ namespace 通用
                 {
                     string 备用ss = string.Empty;
                     i = z * 10;
-                    url = "https://www.baidu.com/s?wd=site%3Abaijiahao.baidu.com " + key + "&tn=98010089_dg&ch=11&pn=" + i.ToString();
+                    url = "https://www.baidu.com/s?wd=site%3Abaijiahao.baidu.com " + UrlEncode(key) + "&tn=98010089_dg&ch=11&pn=" + i.ToString();
                     string html = HtmlDiscode(yuanmass(url)).Replace("\"", "'");
                     string[] linkszs = UtilityHelper.取中间_批量(html, "data-tools='{'title':'", "'}'");
                     string[] jshurlszs = UtilityHelper.取中间_批量(html, "se_com_default'mu='", "&");
@@ -475,12 +476,15 @@ namespace 通用
         /// <returns></returns>
         public static bool DownPic(string PicSourceUrl, string filePath)
         {
-            WebResponse response = WebRequest.Create(PicSourceUrl).GetResponse();
-            Stream stream = response.GetResponseStream();
-            var writer = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.Write);
+            WebResponse response = null;
+            Stream stream = null;
+            FileStream writer = null;
 
             try
             {
+                response = WebRequest.Create(PicSourceUrl).GetResponse();
+                stream = response.GetResponseStream();
+                writer = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.Write);
                 byte[] buff = new byte[512];
 
                 int c = 0;//实际读取的字节数
@@ -566,7 +570,7 @@ namespace 通用
                     MessageBox.Show("请选择检测准确度！", "错误提示！");
                     return;
                 }
-                nrs = textBox_原创度内容.Text.Replace("[^\u0020-\u9FA5]",string.Empty);
+                nrs = Regex.Replace(textBox_原创度内容.Text, "[^\u0020-\u9FA5]", string.Empty);
 
                 nrs = UtilityHelper.删全部空(nrs);
                 if (nrs == string.Empty)
@@ -771,7 +775,7 @@ namespace 通用
                     {
                         label_原创度检测进度.Text = "检测到出现了验证码，请手动处理掉验证码，程序将在20秒后重新检测";
                         WaitTime(20);
-                        yy = 单检测头条(item, jcjd - 1);
+                        yy = 单检测头条(item, jcjd);
                     }
                     jcjd += 1;
                     zxyc += yy;

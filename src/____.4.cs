@@ -31,7 +31,7 @@ namespace 通用
                         var 不带后缀的文件名 = UtilityHelper.取文件名_不带后缀(文件名);
 
                         var path = listView_批量文章伪原创.Items[i].SubItems[2].Text + 文件名;
-                        var 扩展名 = Path.GetExtension(path);
+                        var 扩展名 = Path.GetExtension(path).ToLower();
 
                         var 输出路径 = textBox_批量伪原创_输出目录.Text + "\\" + 文件名;
 
@@ -167,7 +167,7 @@ namespace 通用
             var suoci = textBox_批量伪原创_锁词.Text;
             try
             {
-                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yc=" + nr + "&yzjqm=" + jqm + "&yzkami=" + kami + "&suoci=" + suoci);
+                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "api.php", "yc=" + nr + "&yzjqm=" + jqm + "&yzkami=" + kami + "&suoci=" + HttpUtility.UrlEncode(suoci));
                 nr = nr.Replace("\n", "\r\n");
             }
             catch (Exception)
@@ -289,7 +289,7 @@ namespace 通用
         /// <param name="平台">百度=1,有道=2,火星=3,我爱翻译=4</param>
 
         /// <returns></returns>
-        private string 单机伪原创(string 内容, int 平台, bool 伪原创专用 = false)
+        private string 单机伪原创(string 内容, int 平台, bool 伪原创专用 = false, int 重试次数 = 0)
         {
             var qfy = new HtmlToText();
 
@@ -373,11 +373,11 @@ namespace 通用
 
                 
 
-                //结果为空时换平台重试，直到有内容
-                while (UtilityHelper.删全部空(result2) == string.Empty)
+                //结果为空时换平台重试，至多重试三次
+                if (重试次数 < 3 && UtilityHelper.删全部空(result2) == string.Empty)
                 {
                     var tt2 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
-                    result2 = 单机伪原创(内容, tt2, false);
+                    result2 = 单机伪原创(内容, tt2, false, 重试次数 + 1);
                 }
 
                 return result2;
@@ -399,11 +399,11 @@ namespace 通用
                 }
 
 
-                //结果为空时换平台重试，直到有内容
-                while (UtilityHelper.删全部空(result2) == string.Empty)
+                //结果为空时换平台重试，至多重试三次
+                if (重试次数 < 3 && UtilityHelper.删全部空(result2) == string.Empty)
                 {
                     var tt2 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
-                    result2 = 单机伪原创(内容, tt2, false);
+                    result2 = 单机伪原创(内容, tt2, false, 重试次数 + 1);
                 }
 
 
@@ -416,7 +416,7 @@ namespace 通用
         public static string 格式化html(string theString)
         {
             theString = theString.Replace("&gt;", ">").Replace("&lt;", "<").Replace("&nbsp;", " ").Replace("&quot;", "\"").Replace("&#39;", "'")
-                .Replace("&lt;", "<").Replace("<br/>", "\n").Replace("\\u003C", "<").Replace(">", ">").Replace("\\n", "\r\n").Replace("\\t", "").Replace(@"\", "");
+                .Replace("&lt;", "<").Replace("<br/>", "\n").Replace("\\u003C", "<").Replace("\\u003E", ">").Replace("\\n", "\r\n").Replace("\\t", "").Replace(@"\", "");
 
             return theString;
 
@@ -789,6 +789,7 @@ namespace 通用
             var 换行符 = UtilityHelper.分割文本(锁词位置参数, "|;");
 
             var lastResult = string.Empty;//最终结果
+            var 行号 = 0;//只数非空行，与计算锁词位置的计数一致
 
             //遍历行
             for (var i = 0; i < 分割文本.Length; i++)
@@ -809,7 +810,7 @@ namespace 通用
                             if (词行[1] != string.Empty)
                             {
                                 //如果该锁词行等于该文本行
-                                if (词行[1] == i.ToString())
+                                if (词行[1] == 行号.ToString())
                                 {
                                     词 = 词行[0];
                                     break;
@@ -826,6 +827,7 @@ namespace 通用
                     {
                         lastResult += 分割文本[i] + "\r\n";
                     }
+                    行号++;
                 }
             }
             return lastResult;

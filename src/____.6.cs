@@ -28,7 +28,7 @@ namespace 通用
                     ListViewItem listViewItem = new ListViewItem();
                     listViewItem.Text = num.ToString();
                     listViewItem.SubItems.Add(文件名);
-                    listViewItem.SubItems.Add(文档.Replace(文件名, string.Empty));
+                    listViewItem.SubItems.Add(文档.Remove(文档.Length - 文件名.Length));
                     listViewItem.SubItems.Add("未处理");
                     this.listView_批量文章伪原创.Items.Add(listViewItem);
                 }

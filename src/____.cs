@@ -8,6 +8,7 @@ using System.Drawing.Design;
 using System.Threading;
 using System.Resources;
 using System.IO;
+using System.Web;
 using Microsoft.Web.WebView2.Core;
 namespace 通用
 {
@@ -579,7 +580,7 @@ namespace 通用
             string text5 = this.textBox_锁词.Text;
             try
             {
-                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + text3 + "&yzjqm=" + systemId + "&yzkami=" + text4 + "&suoci=" + text5);
+                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + text3 + "&yzjqm=" + systemId + "&yzkami=" + text4 + "&suoci=" + HttpUtility.UrlEncode(text5));
                 if (是否是内容)
                 {
                     nr = nr.Replace("\n", "\r\n");
@@ -685,10 +686,9 @@ namespace 通用
                 {
                     string text3 = array[i];
                     num++;
-                    // The folder column is the full path with the file name removed by Replace. If
-                    // the name also appears inside the folder path, every occurrence is removed.
+                    // The folder column is the full path with the file name cut off its end.
                     text = UtilityHelper.取文件名_带后缀(text3);
-                    text2 = text3.Replace(text, string.Empty);
+                    text2 = text3.Remove(text3.Length - text.Length);
                     ListViewItem listViewItem = new ListViewItem();
                     listViewItem.Text = num.ToString();
                     listViewItem.SubItems.Add(text);
@@ -739,7 +739,7 @@ namespace 通用
                             {
                                 num++;
                                 text4 = UtilityHelper.取文件名_带后缀(text6);
-                                text5 = text6.Replace(text4, string.Empty);
+                                text5 = text6.Remove(text6.Length - text4.Length);
                                 ListViewItem listViewItem = new ListViewItem();
                                 listViewItem.Text = num.ToString();
                                 listViewItem.SubItems.Add(text4);
@@ -765,7 +765,7 @@ namespace 通用
                             {
                                 num2++;
                                 text4 = UtilityHelper.取文件名_带后缀(text7);
-                                text5 = text7.Replace(text4, string.Empty);
+                                text5 = text7.Remove(text7.Length - text4.Length);
                                 ListViewItem listViewItem2 = new ListViewItem();
                                 listViewItem2.Text = num2.ToString();
                                 listViewItem2.SubItems.Add(text4);

@@ -1,4 +1,5 @@
 using System;
+using System.Web;
 
 namespace 通用
 {
@@ -24,7 +25,7 @@ namespace 通用
             string 卡密 = UtilityHelper.读入文件(UtilityHelper.qu_mulu() + "config\\kami.ini");
             try
             {
-                return UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + token + "&yzjqm=" + UtilityHelper.GetSystemId() + "&yzkami=" + 卡密 + "&suoci=" + 锁词);
+                return UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + token + "&yzjqm=" + UtilityHelper.GetSystemId() + "&yzkami=" + 卡密 + "&suoci=" + HttpUtility.UrlEncode(锁词));
             }
             catch (Exception)
             {

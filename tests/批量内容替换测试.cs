@@ -32,7 +32,7 @@ namespace 通用.Tests
                 Encoding gbk = Encoding.GetEncoding(936);
                 string 文件夹 = 测试环境.临时文件夹();
                 string 文本 = Path.Combine(文件夹, "t.txt"), 文档 = Path.Combine(文件夹, "d.docx");
-                File.WriteAllText(文本, "Hello hello 世界\r\n\r\n  第二段  \r\n<b>粗体</b>\r\n", gbk);
+                File.WriteAllText(文本, "Hello hello 世界 again\r\n\r\n  第二段  \r\n<b>粗体</b>\r\n", gbk);
                 测试环境.写Word(文档, "Hello hello 世界", "HELLO again");
                 窗口.取<TabControl>("tabControl1").SelectedTab = 窗口.取<TabPage>("tabPage_批量内容替换");
                 ListView 文件 = 窗口.取<ListView>("listView_批量内容整理");
@@ -66,8 +66,8 @@ namespace 通用.Tests
                 窗口.取<CheckBox>("checkBox_清除所有空行").Checked = true;
                 窗口.线程运行("内容替换", "t_内容替换");
 
-                // 文本按原来的 GBK 编码写回；Word 文档里 AGAIN 不分大小写地换掉。
-                Assert.Equal("      Hello 您好 世界\r\n      第二段\r\n      粗体\r\n", File.ReadAllText(文本, gbk));
+                // 文本按原来的 GBK 编码写回；文本和 Word 文档里 AGAIN 都不分大小写地换掉。
+                Assert.Equal("      Hello 您好 世界 再次\r\n      第二段\r\n      粗体\r\n", File.ReadAllText(文本, gbk));
                 Assert.Equal("Hello 您好 世界\nHELLO 再次", 测试环境.读Word(文档));
                 Assert.Equal(new[] { "已完成", "已完成" }, 文件.Items.Cast<ListViewItem>().Select(i => i.SubItems[4].Text));
                 Assert.Equal("内容替换处理进度：2/2", 窗口.取<Label>("label内容整理_进度").Text);

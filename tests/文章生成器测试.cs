@@ -16,7 +16,7 @@ namespace 通用.Tests
         private static string 文章页(string 编号)
         {
             return "<html><head><title>文章" + 编号 + "</title></head><body><div data-testid=\"article\"><p>作者</p><p>发布时间</p>"
-                + "<p>第" + 编号 + "篇的第一段。</p><img src=\"" + 测试环境.网页根地址 + "img/" + 编号 + ".jpg\"><p>第" + 编号 + "篇的第二段。</p><span>举报/反馈</span></div></body></html>";
+                + "<p>第" + 编号 + "篇的第一段。</p><img src=\"" + 测试环境.网页根地址 + "img/" + 编号 + ".jpg\"><img src=\"" + 测试环境.网页根地址 + "无图/" + 编号 + ".jpg\"><p>第" + 编号 + "篇的第二段。</p><span>举报/反馈</span></div></body></html>";
         }
 
         private static void 提供网页()
@@ -69,10 +69,17 @@ namespace 通用.Tests
                 窗口.点击("button_导出文档");
                 Assert.Equal(内容.Text, File.ReadAllText(文件夹 + 标题.Text + ".txt"));
 
+                // 打不开的图片（无图/）跳过，其余照样下载。
                 窗口.点击("button_匹配图片");
                 Assert.Equal(new[] { "图片img/1.jpg", "图片img/2.jpg" }, Directory.GetFiles(文件夹, "*.jpg").Select(File.ReadAllText).OrderBy(s => s));
                 Assert.Equal("为文章匹配图片", 窗口.取<Button>("button_匹配图片").Text);
             }
+        }
+
+        [Fact]
+        public void 网页代码_脚本结果里转义的尖括号都还原()
+        {
+            Assert.Equal("\"<p>一段</p>\"", 启动窗口.格式化代码("\"\\u003Cp\\u003E一段\\u003C/p\\u003E\""));
         }
 
         [Fact]
