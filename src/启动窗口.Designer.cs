@@ -395,7 +395,7 @@ namespace 通用
             this.label_联系我们.Size = new System.Drawing.Size(65, 20);
             this.label_联系我们.TabIndex = 4;
             this.label_联系我们.Text = "联系我们";
-            this.label_联系我们.Click += new System.EventHandler(this.label1_Click);
+            this.label_联系我们.Click += new System.EventHandler(this.label_联系我们_Click);
             this.label_联系我们.MouseEnter += new System.EventHandler(this.label_联系我们_MouseEnter);
             this.label_联系我们.MouseLeave += new System.EventHandler(this.label_联系我们_MouseLeave);
             // 
@@ -1333,7 +1333,7 @@ namespace 通用
             this.panel_z3.Name = "panel_z3";
             this.panel_z3.Size = new Size(424, 33);
             this.panel_z3.TabIndex = 1;
-            this.panel_z3.Click += new System.EventHandler(this.panel14_Click);
+            this.panel_z3.Click += new System.EventHandler(this.panel_z3_Click);
             // 
             // textBox_关键词3
             // 
@@ -3197,7 +3197,7 @@ namespace 通用
             this.Name = "启动窗口";
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "简兮自媒体工具";
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.Load += new System.EventHandler(this.启动窗口_Load);
             panel_title.ResumeLayout(false);
             panel_title.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox_最小化)).EndInit();

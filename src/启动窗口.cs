@@ -316,7 +316,7 @@ namespace 通用
         /// LicenseCode stays "未认证". The config folder is created afterwards so later writes
         /// (newname_ml.ini, kami.ini) have a target.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void 启动窗口_Load(object sender, EventArgs e)
         {
             UtilityHelper.软件初始化(this);
             string text = UtilityHelper.qu_mulu() + "config\\kami.ini";
@@ -399,7 +399,7 @@ namespace 通用
         {
             this.pictureBox_close.BackColor = Color.FromArgb(54, 108, 179);
         }
-        private void label1_Click(object sender, EventArgs e)
+        private void label_联系我们_Click(object sender, EventArgs e)
         {
             MessageBox.Show(wx.main(), "联系我们！");
         }

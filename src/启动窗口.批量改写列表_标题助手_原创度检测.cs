@@ -144,7 +144,7 @@ namespace 通用
             this.textBox_关键词3.Focus();
         }
 
-        private void panel14_Click(object sender, EventArgs e)
+        private void panel_z3_Click(object sender, EventArgs e)
         {
             this.textBox_关键词3.Focus();
         }

@@ -53,7 +53,7 @@ namespace 通用.Tests
         {
             using (var 窗口 = new 窗口())
             {
-                窗口.调用("label1_Click", null, System.EventArgs.Empty);
+                窗口.调用("label_联系我们_Click", null, System.EventArgs.Empty);
                 Assert.Equal(wx.main(), 测试环境.消息.Last());
 
                 窗口.调用("pictureBox_close_Click", null, System.EventArgs.Empty);
