@@ -439,26 +439,22 @@ namespace 通用
         /// Blocks the caller while still pumping window messages. Use this only on the UI thread,
         /// because DoEvents has no effect on other threads.
         /// </summary>
-        public static void WaitTime(int milliSecond)
+        public static void WaitTime(int 秒)
         {
-            // The argument is taken as whole seconds, not milliseconds: it is scaled by 1000 here,
-            // so WaitTime(1) spins for about 1000 ms of Environment.TickCount.
-            milliSecond *= 1000;
+            // WaitTime(1) spins for about 1000 ms of Environment.TickCount.
             int tickCount = Environment.TickCount;
-            while (Math.Abs(Environment.TickCount - tickCount) < milliSecond)
+            while (Math.Abs(Environment.TickCount - tickCount) < 秒 * 1000)
             {
                 // DoEvents keeps the form painting and responding to input while this busy-waits
                 // on the UI thread. That also means click handlers can re-enter during the wait.
                 Application.DoEvents();
             }
         }
-        public static void WaitTimes(int milliSecond)
+        public static void WaitTimes(int 十分之一秒)
         {
-            // The argument is taken as tenths of a second: WaitTimes(1) waits about 100 ms, and
-            // WaitTimes(5) waits about 500 ms.
-            milliSecond *= 100;
+            // WaitTimes(1) waits about 100 ms, and WaitTimes(5) waits about 500 ms.
             int tickCount = Environment.TickCount;
-            while (Math.Abs(Environment.TickCount - tickCount) < milliSecond)
+            while (Math.Abs(Environment.TickCount - tickCount) < 十分之一秒 * 100)
             {
                 Application.DoEvents();
             }
