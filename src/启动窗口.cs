@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Imaging;
-using System.Runtime.InteropServices;
 using System.Drawing.Design;
 using System.Threading;
 using System.Resources;
@@ -488,23 +487,21 @@ namespace 通用
             if (this.zyanzheng())
             {
                 this.textBox_结果展示.Text = "正在处理文章，请稍等......";
-                string text = string.Empty;
+                string 原文 = string.Empty;
                 // Lines that are empty after 删全部空 are skipped entirely, so runs of blank lines
                 // collapse to the chosen separator.
-                string[] array = UtilityHelper.分割文本(this.textBox_源内容.Text, "\r\n");
-                for (int i = 0; i < array.Length; i++)
+                foreach (string 行 in UtilityHelper.分割文本(this.textBox_源内容.Text, "\r\n"))
                 {
-                    string text2 = array[i];
-                    string text3 = UtilityHelper.删全部空(text2);
-                    if (text3 != string.Empty)
+                    string 去空行 = UtilityHelper.删全部空(行);
+                    if (去空行 != string.Empty)
                     {
                         if (this.checkBox_清除空行.Checked)
                         {
-                            text = text + text3 + "\r\n";
+                            原文 = 原文 + 去空行 + "\r\n";
                         }
                         else
                         {
-                            text = text + text3 + "\r\n\r\n";
+                            原文 = 原文 + 去空行 + "\r\n\r\n";
                         }
                     }
                 }
@@ -519,26 +516,25 @@ namespace 通用
                 WaitTime(1);
                 this.textBox_源内容.AppendText("正在接收服务器处理结果......\r\n");
                 WaitTime(1);
-                string text4 = this.textBox_锁词.Text;
-                string text5 = wyc.main(text, this.textBox_锁词.Text);
+                string 改写结果 = wyc.main(原文, this.textBox_锁词.Text);
               
                 // The result comes back with bare LF line ends, and a TextBox only breaks lines on
                 // CRLF.
-                text5 = text5.Replace("\n", "\r\n");
+                改写结果 = 改写结果.Replace("\n", "\r\n");
                 
                 if (this.checkBox_清除空行.Checked)
                 {
                    // A single Replace pass halves paragraph gaps but leaves longer runs partly
                    // doubled: for example, three CRLFs become two.
-                   this.textBox_结果展示.Text = text5.Replace("\r\n\r\n", "\r\n");
+                   this.textBox_结果展示.Text = 改写结果.Replace("\r\n\r\n", "\r\n");
                     
                 }
                 else
                 {
-                    this.textBox_结果展示.Text = text5;
+                    this.textBox_结果展示.Text = 改写结果;
                     
                 }
-                this.textBox_源内容.Text = text;
+                this.textBox_源内容.Text = 原文;
                 // levenshtein1 returns a 0–1 ratio that is shown as a whole percent. For example,
                 // 0.374 is displayed as "37%".
                 this.label_原创度.Text = "与原文相似度" + (levenshtein1(this.textBox_源内容.Text, this.textBox_结果展示.Text) * 100f).ToString("#0") + "%";
@@ -556,27 +552,25 @@ namespace 通用
             // concatenation. An '&' or '=' in the text would otherwise split or corrupt the form
             // fields.
             nr = nr.Replace("+", "").Replace("&", "").Replace("=", "").Replace("_", "");
-            string[] array = UtilityHelper.分割文本(nr, "\r\n");
+            string[] 行列表 = UtilityHelper.分割文本(nr, "\r\n");
             nr = string.Empty;
-            string[] array2 = array;
-            for (int i = 0; i < array2.Length; i++)
+            foreach (string 行 in 行列表)
             {
-                string text = array2[i];
-                string text2 = UtilityHelper.删全部空(text);
-                if (text2 != string.Empty)
+                string 去空行 = UtilityHelper.删全部空(行);
+                if (去空行 != string.Empty)
                 {
-                    nr = nr + text2 + "\r\n";
+                    nr = nr + 去空行 + "\r\n";
                 }
             }
             // The token is the MD5 of the exact normalised text plus a fixed suffix. The text must
             // therefore not change between here and the post, or the token will not match it.
-            string text3 = UtilityHelper.Md5Sum(nr + "TOKEN_SALT_PLACEHOLDER");
+            string token = UtilityHelper.Md5Sum(nr + "TOKEN_SALT_PLACEHOLDER");
             string systemId = UtilityHelper.GetSystemId();
-            string text4 = this.LicenseCode;
-            string text5 = this.textBox_锁词.Text;
+            string 卡密 = this.LicenseCode;
+            string 锁词 = this.textBox_锁词.Text;
             try
             {
-                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + text3 + "&yzjqm=" + systemId + "&yzkami=" + text4 + "&suoci=" + HttpUtility.UrlEncode(text5));
+                nr = UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "mk_zimeiti.php", "yc=" + nr + "&token=" + token + "&yzjqm=" + systemId + "&yzkami=" + 卡密 + "&suoci=" + HttpUtility.UrlEncode(锁词));
                 if (是否是内容)
                 {
                     nr = nr.Replace("\n", "\r\n");
@@ -598,55 +592,51 @@ namespace 通用
         /// </summary>
         private void checkBox_清除空行_CheckedChanged(object sender, EventArgs e)
         {
-            string text = string.Empty;
+            string 分隔 = string.Empty;
             if (this.checkBox_清除空行.Checked)
             {
-                text = "\r\n";
+                分隔 = "\r\n";
             }
             else
             {
-                text = "\r\n\r\n";
+                分隔 = "\r\n\r\n";
             }
             if (this.textBox_源内容.Text != string.Empty)
             {
-                string[] array = UtilityHelper.分割文本(this.textBox_源内容.Text, "\r\n");
+                string[] 行列表 = UtilityHelper.分割文本(this.textBox_源内容.Text, "\r\n");
                 this.textBox_源内容.Text = string.Empty;
-                string text2 = string.Empty;
-                for (int i = 0; i < array.Length; i++)
+                string 原文 = string.Empty;
+                foreach (string 行 in 行列表)
                 {
-                    string text3 = array[i];
-                    string text4 = UtilityHelper.删全部空(text3);
-                    if (text4 != string.Empty)
+                    string 去空行 = UtilityHelper.删全部空(行);
+                    if (去空行 != string.Empty)
                     {
-                        text2 = text2 + text4 + text;
+                        原文 = 原文 + 去空行 + 分隔;
                     }
                 }
-                this.textBox_源内容.Text = text2;
+                this.textBox_源内容.Text = 原文;
             }
             if (this.textBox_结果展示.Text != string.Empty)
             {
-                string[] array2 = UtilityHelper.分割文本(this.textBox_结果展示.Text, "\r\n");
+                string[] 行列表 = UtilityHelper.分割文本(this.textBox_结果展示.Text, "\r\n");
                 this.textBox_结果展示.Text = string.Empty;
-                string text5 = string.Empty;
-                for (int i = 0; i < array2.Length; i++)
+                string 结果 = string.Empty;
+                foreach (string 行 in 行列表)
                 {
-                    string text6 = array2[i];
-                    string text7 = UtilityHelper.删全部空(text6);
-                    if (text7 != string.Empty)
+                    string 去空行 = UtilityHelper.删全部空(行);
+                    if (去空行 != string.Empty)
                     {
-                        text5 = text5 + text7 + text;
+                        结果 = 结果 + 去空行 + 分隔;
                     }
                 }
-                this.textBox_结果展示.Text = text5;
+                this.textBox_结果展示.Text = 结果;
             }
         }
         private void textBox_源内容_TextChanged(object sender, EventArgs e)
         {
             // Shows how many characters remain out of a 9000-character budget. For example, 9500
             // typed characters gives "还可输入 -500", because nothing clamps the value.
-            string text = this.textBox_源内容.TextLength.ToString() ?? "";
-            string text2 = (9000 - this.textBox_源内容.TextLength).ToString();
-            this.label1.Text = "已输入 " + text + " 个字，还可输入 " + text2 + " 个字";
+            this.label1.Text = "已输入 " + this.textBox_源内容.TextLength + " 个字，还可输入 " + (9000 - this.textBox_源内容.TextLength) + " 个字";
         }
         private void button_一键复制_伪原创_Click(object sender, EventArgs e)
         {
@@ -673,23 +663,20 @@ namespace 通用
             openFileDialog.Filter = "要处理的文件(*.*)|*.*";
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                string[] fileNames = openFileDialog.FileNames;
-                string text = string.Empty;
-                string text2 = string.Empty;
-                int num = this.listView_文件重命名.Items.Count;
-                string[] array = fileNames;
-                for (int i = 0; i < array.Length; i++)
+                string fileName = string.Empty;
+                string folder = string.Empty;
+                int count = this.listView_文件重命名.Items.Count;
+                foreach (string filePath in openFileDialog.FileNames)
                 {
-                    string text3 = array[i];
-                    num++;
+                    count++;
                     // The folder column is the full path with the file name cut off its end.
-                    text = UtilityHelper.取文件名_带后缀(text3);
-                    text2 = text3.Remove(text3.Length - text.Length);
+                    fileName = UtilityHelper.取文件名_带后缀(filePath);
+                    folder = filePath.Remove(filePath.Length - fileName.Length);
                     ListViewItem listViewItem = new ListViewItem();
-                    listViewItem.Text = num.ToString();
-                    listViewItem.SubItems.Add(text);
+                    listViewItem.Text = count.ToString();
+                    listViewItem.SubItems.Add(fileName);
                     listViewItem.SubItems.Add("等待命名");
-                    listViewItem.SubItems.Add(text2);
+                    listViewItem.SubItems.Add(folder);
                     listViewItem.SubItems.Add("未处理");
                     this.listView_文件重命名.Items.Add(listViewItem);
                 }
@@ -702,19 +689,19 @@ namespace 通用
         /// </summary>
         private void button_重命名添加文件夹_Click(object sender, EventArgs e)
         {
-            string text = string.Empty;
-            string text2 = UtilityHelper.qu_mulu() + "config\\newname_ml.ini";
-            string text3 = string.Empty;
-            string text4 = string.Empty;
-            string text5 = string.Empty;
-            if (File.Exists(text2))
+            string fileList = string.Empty;
+            string 重命名目录 = UtilityHelper.qu_mulu() + "config\\newname_ml.ini";
+            string path = string.Empty;
+            string fileName = string.Empty;
+            string folder = string.Empty;
+            if (File.Exists(重命名目录))
             {
-                text3 = UtilityHelper.读入文件(text2);
+                path = UtilityHelper.读入文件(重命名目录);
             }
             FolderBrowserDialog folderBrowserDialog = new FolderBrowserDialog();
-            if (text3 != string.Empty)
+            if (path != string.Empty)
             {
-                folderBrowserDialog.SelectedPath = text3;
+                folderBrowserDialog.SelectedPath = path;
             }
             if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
             {
@@ -723,24 +710,22 @@ namespace 通用
                 UtilityHelper.写入文件(folderBrowserDialog.SelectedPath, UtilityHelper.qu_mulu() + "config\\newname_ml.ini");
                 if (MessageBox.Show("是否添加所有子文件夹里的文件?", "提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    text = UtilityHelper.遍历文件夹(folderBrowserDialog.SelectedPath, true, "");
-                    int num = this.listView_文件重命名.Items.Count;
-                    if (text != string.Empty)
+                    fileList = UtilityHelper.遍历文件夹(folderBrowserDialog.SelectedPath, true, "");
+                    int count = this.listView_文件重命名.Items.Count;
+                    if (fileList != string.Empty)
                     {
-                        string[] array = UtilityHelper.分割文本(text, "|");
-                        for (int i = 0; i < array.Length; i++)
+                        foreach (string filePath in UtilityHelper.分割文本(fileList, "|"))
                         {
-                            string text6 = array[i];
-                            if (text6 != string.Empty)
+                            if (filePath != string.Empty)
                             {
-                                num++;
-                                text4 = UtilityHelper.取文件名_带后缀(text6);
-                                text5 = text6.Remove(text6.Length - text4.Length);
+                                count++;
+                                fileName = UtilityHelper.取文件名_带后缀(filePath);
+                                folder = filePath.Remove(filePath.Length - fileName.Length);
                                 ListViewItem listViewItem = new ListViewItem();
-                                listViewItem.Text = num.ToString();
-                                listViewItem.SubItems.Add(text4);
+                                listViewItem.Text = count.ToString();
+                                listViewItem.SubItems.Add(fileName);
                                 listViewItem.SubItems.Add("等待命名");
-                                listViewItem.SubItems.Add(text5);
+                                listViewItem.SubItems.Add(folder);
                                 listViewItem.SubItems.Add("未处理");
                                 this.listView_文件重命名.Items.Add(listViewItem);
                             }
@@ -749,26 +734,24 @@ namespace 通用
                 }
                 else
                 {
-                    text = UtilityHelper.遍历文件夹(folderBrowserDialog.SelectedPath, false, "");
-                    int num2 = this.listView_文件重命名.Items.Count;
-                    if (text != string.Empty)
+                    fileList = UtilityHelper.遍历文件夹(folderBrowserDialog.SelectedPath, false, "");
+                    int count = this.listView_文件重命名.Items.Count;
+                    if (fileList != string.Empty)
                     {
-                        string[] array2 = UtilityHelper.分割文本(text, "|");
-                        for (int i = 0; i < array2.Length; i++)
+                        foreach (string filePath in UtilityHelper.分割文本(fileList, "|"))
                         {
-                            string text7 = array2[i];
-                            if (text7 != string.Empty)
+                            if (filePath != string.Empty)
                             {
-                                num2++;
-                                text4 = UtilityHelper.取文件名_带后缀(text7);
-                                text5 = text7.Remove(text7.Length - text4.Length);
-                                ListViewItem listViewItem2 = new ListViewItem();
-                                listViewItem2.Text = num2.ToString();
-                                listViewItem2.SubItems.Add(text4);
-                                listViewItem2.SubItems.Add("等待命名");
-                                listViewItem2.SubItems.Add(text5);
-                                listViewItem2.SubItems.Add("未处理");
-                                this.listView_文件重命名.Items.Add(listViewItem2);
+                                count++;
+                                fileName = UtilityHelper.取文件名_带后缀(filePath);
+                                folder = filePath.Remove(filePath.Length - fileName.Length);
+                                ListViewItem listViewItem = new ListViewItem();
+                                listViewItem.Text = count.ToString();
+                                listViewItem.SubItems.Add(fileName);
+                                listViewItem.SubItems.Add("等待命名");
+                                listViewItem.SubItems.Add(folder);
+                                listViewItem.SubItems.Add("未处理");
+                                this.listView_文件重命名.Items.Add(listViewItem);
                             }
                         }
                     }
@@ -785,12 +768,10 @@ namespace 通用
                 {
                     // Selected items are copied to an array first, because removing items from the
                     // list while enumerating SelectedItems would change that live collection.
-                    ListViewItem[] array = new ListViewItem[this.listView_文件重命名.SelectedItems.Count];
-                    this.listView_文件重命名.SelectedItems.CopyTo(array, 0);
-                    ListViewItem[] array2 = array;
-                    for (int i = 0; i < array2.Length; i++)
+                    ListViewItem[] 选中项 = new ListViewItem[this.listView_文件重命名.SelectedItems.Count];
+                    this.listView_文件重命名.SelectedItems.CopyTo(选中项, 0);
+                    foreach (ListViewItem item in 选中项)
                     {
-                        ListViewItem item = array2[i];
                         this.listView_文件重命名.Items.Remove(item);
                     }
                 }
