@@ -535,9 +535,9 @@ namespace 通用
                     
                 }
                 this.textBox_源内容.Text = 原文;
-                // levenshtein1 returns a 0–1 ratio that is shown as a whole percent. For example,
+                // 文本相似度 returns a 0–1 ratio that is shown as a whole percent. For example,
                 // 0.374 is displayed as "37%".
-                this.label_原创度.Text = "与原文相似度" + (levenshtein1(this.textBox_源内容.Text, this.textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+                this.label_原创度.Text = "与原文相似度" + (文本相似度(this.textBox_源内容.Text, this.textBox_结果展示.Text) * 100f).ToString("#0") + "%";
             }
         }
         /// <summary>

@@ -836,7 +836,7 @@ namespace 通用
 
         private void textBox_结果展示_TextChanged(object sender, EventArgs e)
         {
-            label_原创度.Text = "与原文相似度" + (levenshtein1(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
+            label_原创度.Text = "与原文相似度" + (文本相似度(textBox_源内容.Text, textBox_结果展示.Text) * 100f).ToString("#0") + "%";
 
         }
 

@@ -86,8 +86,8 @@ namespace 通用
                 da_biaoti = UtilityHelper.取左边(quanbu,"\r\n");
                 textBox_内容.Text = quanbu;
                 textBox_标题.Text = da_biaoti;
-                float bfb = (1f - levenshtein1(dqqb, quanbu)) * 100;
-                label_原创度展示.Text = "与原文相似度为" + (levenshtein1(dqqb, quanbu) * 100).ToString("#0") + "% (建议使用相似度60%以下的文章！)【点我可查看本文伪原创前的内容】";
+                float bfb = (1f - 文本相似度(dqqb, quanbu)) * 100;
+                label_原创度展示.Text = "与原文相似度为" + (文本相似度(dqqb, quanbu) * 100).ToString("#0") + "% (建议使用相似度60%以下的文章！)【点我可查看本文伪原创前的内容】";
                 if (bfb < 40)
                 {
                     label_原创度展示.BackColor = Color.FromArgb(244,71,83);
@@ -707,7 +707,7 @@ namespace 通用
                         {
                             string nrs = quarc_ycd_w(dqstr);
                             float dqnrs = 详细内容原创度(格式化内容nr(textBox_原创度内容.Text), 格式化内容nr(nrs));
-                            float dqnrs2 = 1f - levenshtein1(格式化内容nr(textBox_原创度内容.Text), 格式化内容nr(nrs));
+                            float dqnrs2 = 1f - 文本相似度(格式化内容nr(textBox_原创度内容.Text), 格式化内容nr(nrs));
                             if (dqnrs < dqnrs2)
                             {
                                 dqnrs2 = dqnrs;
@@ -838,7 +838,7 @@ namespace 通用
                         {
                             string nrs = quarc_ycd(dqstr);
                             float dqnrs = 详细内容原创度(格式化内容nr(textBox_原创度内容.Text), 格式化内容nr(nrs));
-                            float dqnrs2 = 1f - levenshtein1(格式化内容nr(textBox_原创度内容.Text), 格式化内容nr(nrs));
+                            float dqnrs2 = 1f - 文本相似度(格式化内容nr(textBox_原创度内容.Text), 格式化内容nr(nrs));
                             if (dqnrs < dqnrs2)
                             {
                                 dqnrs2 = dqnrs;

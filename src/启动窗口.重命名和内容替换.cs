@@ -29,7 +29,7 @@ namespace 通用
             string insertText = string.Empty;
             int insertPosition = 0;
             int randomLength = 0;
-            string[] Ss列表 = null;
+            string[] 名称列表 = null;
             switch (命名方式)
             {
                 case "根据列表批量重命名":
@@ -41,7 +41,7 @@ namespace 通用
                             this.t_文件重命名.Abort();
                         }
                     }
-                    Ss列表 = UtilityHelper.分割文本(this.textBox_根据列表批量重命名.Text, "\r\n");
+                    名称列表 = UtilityHelper.分割文本(this.textBox_根据列表批量重命名.Text, "\r\n");
                     break;
                 case "替换字符":
                     if (this.textBox_重命名老.Text == string.Empty)
@@ -126,14 +126,14 @@ namespace 通用
             string extension = string.Empty;
             string newName = string.Empty;
             string directory = string.Empty;
-            int Count = this.listView_文件重命名.Items.Count;
+            int 总数 = this.listView_文件重命名.Items.Count;
             int progress = 0;
             for (int i = 0; i < this.listView_文件重命名.Items.Count; i++)
             {
                 progress = i + 1;
                 this.listView_文件重命名.Items[i].Selected = true;
                 this.listView_文件重命名.Items[i].EnsureVisible();
-                this.label_重命名处理进度.Text = "处理进度：" + progress.ToString() + "/" + Count.ToString();
+                this.label_重命名处理进度.Text = "处理进度：" + progress.ToString() + "/" + 总数.ToString();
                 baseName = UtilityHelper.取文件名_不带后缀(this.listView_文件重命名.Items[i].SubItems[1].Text);
                 extension = "." + UtilityHelper.取右边(this.listView_文件重命名.Items[i].SubItems[1].Text, ".");
                 directory = this.listView_文件重命名.Items[i].SubItems[3].Text;
@@ -226,9 +226,9 @@ namespace 通用
                         break;
                     case "根据列表批量重命名":
                         newName = baseName;
-                        if (i < Ss列表.Length && Ss列表[i] != string.Empty)
+                        if (i < 名称列表.Length && 名称列表[i] != string.Empty)
                         {
-                            newName = Ss列表[i];
+                            newName = 名称列表[i];
                         }
                         break;
                 }
@@ -270,14 +270,14 @@ namespace 通用
             MessageBox.Show(UtilityHelper.PostWebRequest(UtilityHelper.服务器地址 + "verify.php", "yzjqm=" + systemId + "&yzkami=" + 卡密 + "&jian=1"));
         }
 
-        private string 取检测模板(int sno)
+        private string 取检测模板(int 平台)
         {
             string[] templates = UtilityHelper.分割文本(通用.Properties.Resources.原创度检测字典, "|;");
             string result = string.Empty;
             foreach (var item in templates)
             {
                 string[] fields = UtilityHelper.分割文本(item, "|");
-                if (fields[0] == sno.ToString())
+                if (fields[0] == 平台.ToString())
                 {
                     result = item;
                     break;
@@ -307,16 +307,14 @@ namespace 通用
 
         private int 取要删掉的数量(string no1, string no2)
         {
-            double numerator = 0.0;
-            double denominator = 0.0;
-            numerator = double.Parse(no1);
-            denominator = double.Parse(no2);
+            double numerator = double.Parse(no1);
+            double denominator = double.Parse(no2);
             double ratio = numerator / denominator;
             ratio = (double.Parse(ratio.ToString("0.0")) - 1.0) * 15.0 - 1.0;
             return int.Parse(ratio.ToString("0"));
         }
 
-        public float levenshtein1(string str1, string str2)
+        public float 文本相似度(string str1, string str2)
         {
             int length1 = str1.Length;
             int length2 = str2.Length;
@@ -345,15 +343,15 @@ namespace 通用
                     distance[i, j] = Math.Min(Math.Min(distance[i - 1, j - 1] + cost, distance[i, j - 1] + 1), distance[i - 1, j] + 1);
                 }
             }
-            return 1f - (float)distance[length1, length2] / (float)Math.Max(1, Math.Max(str1.Length, str2.Length));
+            return 1f - (float)distance[length1, length2] / Math.Max(1, Math.Max(str1.Length, str2.Length));
         }
 
         private void tabControl1_DrawItem(object sender, DrawItemEventArgs e)
         {
-            var tabc = tabControl1.ClientRectangle;
-            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(249, 250, 252)), tabc);
-            var B1 = new SolidBrush(Color.FromArgb(249, 250, 252));
-            var B2 = new SolidBrush(Color.FromArgb(61, 61, 61));
+            var 整个区域 = tabControl1.ClientRectangle;
+            e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(249, 250, 252)), 整个区域);
+            var 未选中背景 = new SolidBrush(Color.FromArgb(249, 250, 252));
+            var 未选中文字 = new SolidBrush(Color.FromArgb(61, 61, 61));
             var format = new StringFormat
             {
                 Alignment = StringAlignment.Center,
@@ -361,17 +359,17 @@ namespace 通用
             };
             for (int i = 0; i < tabControl1.TabPages.Count; i++)
             {
-                Rectangle Tabr = tabControl1.GetTabRect(i);
+                Rectangle 标签区域 = tabControl1.GetTabRect(i);
                 if (i == tabControl1.SelectedIndex)
                 {
-                    var B = new SolidBrush(Color.FromArgb(230, 246, 255));
-                    e.Graphics.FillRectangle(B, Tabr);
-                    e.Graphics.DrawString(tabControl1.TabPages[i].Text, new Font("微软雅黑", float.Parse("10.5")), new SolidBrush(Color.FromArgb(54, 108, 179)), Tabr, format);
+                    var 选中背景 = new SolidBrush(Color.FromArgb(230, 246, 255));
+                    e.Graphics.FillRectangle(选中背景, 标签区域);
+                    e.Graphics.DrawString(tabControl1.TabPages[i].Text, new Font("微软雅黑", 10.5f), new SolidBrush(Color.FromArgb(54, 108, 179)), 标签区域, format);
                 }
                 else
                 {
-                    e.Graphics.FillRectangle(B1, Tabr);
-                    e.Graphics.DrawString(tabControl1.TabPages[i].Text, new Font("微软雅黑", float.Parse("10")), B2, Tabr, format);
+                    e.Graphics.FillRectangle(未选中背景, 标签区域);
+                    e.Graphics.DrawString(tabControl1.TabPages[i].Text, new Font("微软雅黑", 10f), 未选中文字, 标签区域, format);
                 }
             }
         }
@@ -551,66 +549,66 @@ namespace 通用
         private void 内容替换()
         {
             button_内容替换_启动.Text = "运行中";
-            string name = string.Empty;
-            string tt = string.Empty;
-            string ty = string.Empty;
+            string fileName = string.Empty;
+            string folder = string.Empty;
+            string ext = string.Empty;
             string content = string.Empty;
-            string sj = string.Empty;
-            Encoding code = null;
+            string filePath = string.Empty;
+            Encoding 编码 = null;
             string oldstr = string.Empty;
             string newstr = string.Empty;
-            bool unKeyValue = true;
-            var Convert = new HtmlToText();
+            bool 区分大小写 = true;
+            var htmlToText = new HtmlToText();
             string 段前空格 = checkBox_段前空两格.Checked ? "      " : string.Empty;
-            int Count = listView_批量内容整理.Items.Count;
+            int 总数 = listView_批量内容整理.Items.Count;
             var builder = new StringBuilder();
             for (int i = 0; i < listView_批量内容整理.Items.Count; i++)
             {
                 listView_批量内容整理.Items[i].Selected = true;
                 listView_批量内容整理.Items[i].EnsureVisible();
-                name = this.listView_批量内容整理.Items[i].SubItems[1].Text;
-                tt = listView_批量内容整理.Items[i].SubItems[2].Text;
-                ty = listView_批量内容整理.Items[i].SubItems[3].Text;
-                sj = tt + name;
-                if (UtilityHelper.寻找文本(ty, ".doc"))
+                fileName = this.listView_批量内容整理.Items[i].SubItems[1].Text;
+                folder = listView_批量内容整理.Items[i].SubItems[2].Text;
+                ext = listView_批量内容整理.Items[i].SubItems[3].Text;
+                filePath = folder + fileName;
+                if (UtilityHelper.寻找文本(ext, ".doc"))
                 {
-                    code = null;
+                    编码 = null;
                     content = string.Empty;
                 }
                 else
                 {
-                    code = UtilityHelper.读取文档编码(sj);
-                    content = UtilityHelper.读入文件(sj);
+                    编码 = UtilityHelper.读取文档编码(filePath);
+                    content = UtilityHelper.读入文件(filePath);
                 }
                 for (int j = 0; j < this.listView_替换列表.Items.Count; j++)
                 {
                     oldstr = this.listView_替换列表.Items[j].SubItems[0].Text;
                     newstr = this.listView_替换列表.Items[j].SubItems[1].Text;
                     if (this.listView_替换列表.Items[j].SubItems[2].Text == "是")
-                        unKeyValue = true;
+                        区分大小写 = true;
                     else
-                        unKeyValue = false;
-                    if (code == null)
-                        UtilityHelper.word_replace(sj, oldstr, newstr, unKeyValue);
-                    else if (unKeyValue)
+                        区分大小写 = false;
+                    if (编码 == null)
+                        UtilityHelper.word_replace(filePath, oldstr, newstr, 区分大小写);
+                    else if (区分大小写)
                         content = content.Replace(oldstr, newstr);
                     else
                         content = Regex.Replace(content, Regex.Escape(oldstr), newstr.Replace("$", "$$"), RegexOptions.IgnoreCase);
                 }
-                if (ty == ".txt" && checkBox_一键排版.Checked)
+                if (ext == ".txt" && checkBox_一键排版.Checked)
                 {
                     if (checkBox_清除所有html标签.Checked)
-                        content = Convert.Convert(content);
+                        content = htmlToText.Convert(content);
                     if (checkBox_清除所有空行.Checked)
                     {
                         builder.Clear();
-                        foreach (string zf in UtilityHelper.分割文本(content, "\r\n"))
+                        foreach (string 行 in UtilityHelper.分割文本(content, "\r\n"))
                         {
-                            string zf2 = zf.Trim();
-                            if (zf2 != string.Empty)
+                            string 去空行 = 行.Trim();
+                            if (去空行 != string.Empty)
                             {
                                 builder.Append(段前空格);
-                                builder.Append(zf2);
+                                builder.Append(去空行);
                                 builder.Append("\r\n");
                             }
                         }
@@ -619,23 +617,23 @@ namespace 通用
                     else
                     {
                         builder.Clear();
-                        foreach (string zf3 in UtilityHelper.分割文本(content, "\r\n"))
+                        foreach (string 行 in UtilityHelper.分割文本(content, "\r\n"))
                         {
-                            string zf4 = zf3.Trim();
-                            if (zf4 != string.Empty)
+                            string 去空行 = 行.Trim();
+                            if (去空行 != string.Empty)
                             {
                                 builder.Append(段前空格);
-                                builder.Append(zf4);
+                                builder.Append(去空行);
                                 builder.Append("\r\n\r\n");
                             }
                         }
                         content = builder.ToString();
                     }
                 }
-                if (code != null)
-                    UtilityHelper.写入文件_编码(content, sj, code);
+                if (编码 != null)
+                    UtilityHelper.写入文件_编码(content, filePath, 编码);
                 listView_批量内容整理.Items[i].SubItems[4].Text = "已完成";
-                this.label内容整理_进度.Text = $"内容替换处理进度：{i + 1}/{Count}";
+                this.label内容整理_进度.Text = $"内容替换处理进度：{i + 1}/{总数}";
                 listView_批量内容整理.Items[i].Selected = false;
             }
             button_内容替换_启动.Text = "开始替换";
@@ -783,7 +781,7 @@ namespace 通用
         {
             try
             {
-                string text = this.webView_原创度检测.CoreWebView2.Environment.BrowserVersionString;
+                _ = this.webView_原创度检测.CoreWebView2.Environment.BrowserVersionString;
             }
             catch (Exception)
             {
