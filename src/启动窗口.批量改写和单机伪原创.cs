@@ -135,10 +135,10 @@ namespace 通用
             fs.Dispose();
         }
 
-        private string wordtotxt(string patch)
+        private string wordtotxt(string path)
         {
             Document doc = new Document();
-            doc.LoadFromFile(patch);
+            doc.LoadFromFile(path);
             return doc.GetText().Replace("Evaluation Warning: The document was created with Spire.Doc for .NET.", "");
 
         }
@@ -291,8 +291,6 @@ namespace 通用
         /// <returns></returns>
         private string 单机伪原创(string 内容, int 平台, bool 伪原创专用 = false, int 重试次数 = 0)
         {
-            var qfy = new HtmlToText();
-
             if (平台 == 0)
             {
                 平台 = UtilityHelper.GetRandNum(1, 4);
@@ -376,8 +374,8 @@ namespace 通用
                 //结果为空时换平台重试，至多重试三次
                 if (重试次数 < 3 && UtilityHelper.删全部空(result2) == string.Empty)
                 {
-                    var tt2 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
-                    result2 = 单机伪原创(内容, tt2, false, 重试次数 + 1);
+                    var 平台号 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
+                    result2 = 单机伪原创(内容, 平台号, false, 重试次数 + 1);
                 }
 
                 return result2;
@@ -402,8 +400,8 @@ namespace 通用
                 //结果为空时换平台重试，至多重试三次
                 if (重试次数 < 3 && UtilityHelper.删全部空(result2) == string.Empty)
                 {
-                    var tt2 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
-                    result2 = 单机伪原创(内容, tt2, false, 重试次数 + 1);
+                    var 平台号 = int.Parse(UtilityHelper.HttpGet(UtilityHelper.服务器地址 + "wycpd/?mark=pc", "u"));
+                    result2 = 单机伪原创(内容, 平台号, false, 重试次数 + 1);
                 }
 
 
@@ -432,14 +430,11 @@ namespace 通用
             //屏蔽掉双引号
 
             内容 = 内容.Replace("\"", "'");
-            var myf = new HtmlToText();
+            var htmlToText = new HtmlToText();
 
             var mURL = string.Empty;
-            var mCookie = string.Empty;
-            var html = string.Empty;
-            var shuz = string.Empty;
-            var postdata = string.Empty;
-            var referer = string.Empty;
+            var 结果 = string.Empty;
+            var 译文 = string.Empty;
             var num = 10;
 
             switch (平台)
@@ -467,21 +462,21 @@ namespace 通用
 
                     quthml();
                     while (sget=="空") { WaitTime(1); }
-                    shuz = sget;
-                    shuz = 格式化html(shuz);
-                    shuz = UtilityHelper.取中间(shuz, "id=\"original-output\">", "</div></body>");
-                    shuz = myf.Convert(shuz);
+                    译文 = sget;
+                    译文 = 格式化html(译文);
+                    译文 = UtilityHelper.取中间(译文, "id=\"original-output\">", "</div></body>");
+                    译文 = htmlToText.Convert(译文);
 
                     num = 10;
-                    while (shuz == string.Empty)
+                    while (译文 == string.Empty)
                     {
                         WaitTime(1);
                         quthml();
                         while (sget == "空") { WaitTime(1); }
-                        shuz = sget;
-                        shuz = 格式化html(shuz);
-                        shuz = UtilityHelper.取中间(shuz, "id=\"original-output\">", "</div></body>");
-                        shuz = myf.Convert(shuz);
+                        译文 = sget;
+                        译文 = 格式化html(译文);
+                        译文 = UtilityHelper.取中间(译文, "id=\"original-output\">", "</div></body>");
+                        译文 = htmlToText.Convert(译文);
                         num--;
                         if (num < 0)
                         {
@@ -490,7 +485,7 @@ namespace 通用
 
                     }
 
-                    string[] stt = UtilityHelper.分割文本(shuz, "\r\n");
+                    string[] stt = UtilityHelper.分割文本(译文, "\r\n");
 
                     stt = UtilityHelper.去除格式化数组空行(stt);
                     if (stt == null || stt.Length == 0)
@@ -500,7 +495,7 @@ namespace 通用
                     }
                     else
                     {
-                        html = UtilityHelper.数组和成文本(stt);
+                        结果 = UtilityHelper.数组和成文本(stt);
                     }
                     break;
 
@@ -522,21 +517,21 @@ namespace 通用
 
                     quthml();
                     while (sget == "空") { WaitTime(1); }
-                    shuz = sget;
-                    shuz = 格式化html(shuz);
-                    shuz = "<div" + UtilityHelper.取中间(shuz, "id=\"transTarget\"", "<textarea");
-                    shuz = myf.Convert(shuz);
+                    译文 = sget;
+                    译文 = 格式化html(译文);
+                    译文 = "<div" + UtilityHelper.取中间(译文, "id=\"transTarget\"", "<textarea");
+                    译文 = htmlToText.Convert(译文);
 
                     num = 10;
-                    while (shuz == string.Empty)
+                    while (译文 == string.Empty)
                     {
                         WaitTime(1);
                         quthml();
                         while (sget == "空") { WaitTime(1); }
-                        shuz = sget;
-                        shuz = 格式化html(shuz);
-                        shuz = "<div" + UtilityHelper.取中间(shuz, "id=\"transTarget\"", "<textarea");
-                        shuz = myf.Convert(shuz);
+                        译文 = sget;
+                        译文 = 格式化html(译文);
+                        译文 = "<div" + UtilityHelper.取中间(译文, "id=\"transTarget\"", "<textarea");
+                        译文 = htmlToText.Convert(译文);
                         num--;
                         if (num < 0)
                         {
@@ -545,7 +540,7 @@ namespace 通用
 
                     }
 
-                    string[] stt2 = UtilityHelper.分割文本(shuz, "\r\n");
+                    string[] stt2 = UtilityHelper.分割文本(译文, "\r\n");
 
                     stt2 = UtilityHelper.去除格式化数组空行(stt2);
                     if (stt2 == null || stt2.Length == 0)
@@ -555,7 +550,7 @@ namespace 通用
                     }
                     else
                     {
-                        html = UtilityHelper.数组和成文本(stt2);
+                        结果 = UtilityHelper.数组和成文本(stt2);
                     }
                     break;
 
@@ -577,21 +572,21 @@ namespace 通用
 
                     quthml();
                     while (sget == "空") { WaitTime(1); }
-                    shuz = sget;
-                    shuz = 格式化html(shuz);
-                    shuz = "<div" + UtilityHelper.取中间(shuz, "id=\"jieguo_show_1_html\"", "</div");
-                    shuz = myf.Convert(shuz);
+                    译文 = sget;
+                    译文 = 格式化html(译文);
+                    译文 = "<div" + UtilityHelper.取中间(译文, "id=\"jieguo_show_1_html\"", "</div");
+                    译文 = htmlToText.Convert(译文);
 
                     num = 10;
-                    while (shuz == string.Empty)
+                    while (译文 == string.Empty)
                     {
                         WaitTime(1);
                         quthml();
                         while (sget == "空") { WaitTime(1); }
-                        shuz = sget;
-                        shuz = 格式化html(shuz);
-                        shuz = "<div" + UtilityHelper.取中间(shuz, "id=\"jieguo_show_1_html\"", "</div");
-                        shuz = myf.Convert(shuz);
+                        译文 = sget;
+                        译文 = 格式化html(译文);
+                        译文 = "<div" + UtilityHelper.取中间(译文, "id=\"jieguo_show_1_html\"", "</div");
+                        译文 = htmlToText.Convert(译文);
                         num--;
                         if (num < 0)
                         {
@@ -600,7 +595,7 @@ namespace 通用
 
                     }
 
-                    string[] stt3 = UtilityHelper.分割文本(shuz, "\r\n");
+                    string[] stt3 = UtilityHelper.分割文本(译文, "\r\n");
 
                     stt3 = UtilityHelper.去除格式化数组空行(stt3);
                     if (stt3 == null || stt3.Length == 0)
@@ -610,7 +605,7 @@ namespace 通用
                     }
                     else
                     {
-                        html = UtilityHelper.数组和成文本(stt3);
+                        结果 = UtilityHelper.数组和成文本(stt3);
                     }
                     break;
 
@@ -643,13 +638,13 @@ namespace 通用
                     WaitTime(1);
                     quthml();
                     while (sget == "空") { WaitTime(1); }
-                    shuz = sget;
-                    shuz = 格式化html(shuz);
-                    shuz = "<div" + UtilityHelper.取中间(shuz, "id=\"yiwen\"", "</div>");
-                    shuz = UtilityHelper.取右边(shuz, ">");
+                    译文 = sget;
+                    译文 = 格式化html(译文);
+                    译文 = "<div" + UtilityHelper.取中间(译文, "id=\"yiwen\"", "</div>");
+                    译文 = UtilityHelper.取右边(译文, ">");
 
                     num = 10;
-                    while (shuz.Trim() == string.Empty)
+                    while (译文.Trim() == string.Empty)
                     {
                         WaitTime(1);
                         num--;
@@ -660,14 +655,14 @@ namespace 通用
                         quthml();
                         while (sget == "空") { WaitTime(1); }
 
-                        shuz = sget;
-                        shuz = 格式化html(shuz);
-                        shuz = UtilityHelper.取中间(shuz, "id=\"yiwen\"", "</div>");
-                        shuz = UtilityHelper.取右边(shuz, ">");
+                        译文 = sget;
+                        译文 = 格式化html(译文);
+                        译文 = UtilityHelper.取中间(译文, "id=\"yiwen\"", "</div>");
+                        译文 = UtilityHelper.取右边(译文, ">");
 
                     }
 
-                    string[] stt4 = UtilityHelper.分割文本(shuz, "\r\n");
+                    string[] stt4 = UtilityHelper.分割文本(译文, "\r\n");
 
                     stt4 = UtilityHelper.去除格式化数组空行(stt4);
                     if (stt4 == null || stt4.Length == 0)
@@ -677,7 +672,7 @@ namespace 通用
                     }
                     else
                     {
-                        html = UtilityHelper.数组和成文本(stt4);
+                        结果 = UtilityHelper.数组和成文本(stt4);
                     }
                     break;
 
@@ -688,7 +683,7 @@ namespace 通用
                 default:
                     break;
             }
-            return html;
+            return 结果;
         }
 
 
@@ -700,7 +695,6 @@ namespace 通用
         /// <returns></returns>
         private string 处理锁词前的文本(string nr, string 锁词)
         {
-            var 换行符 = string.Empty;
             if (锁词.Trim() == string.Empty)
             {
                 return nr;
@@ -730,7 +724,7 @@ namespace 通用
         /// <returns></returns>
         private string 计算锁词位置(string nr, string 锁词)
         {
-            var 换行符 = string.Empty;
+            var 锁词位置 = string.Empty;
             if (锁词.Trim() == string.Empty)
             {
                 return string.Empty;
@@ -762,7 +756,7 @@ namespace 通用
                             if (UtilityHelper.寻找文本(item, item2))
                             {
                                 //加入行计数
-                                换行符 += item2 + "|" + 含锁词计数器.ToString() + "|;";
+                                锁词位置 += item2 + "|" + 含锁词计数器.ToString() + "|;";
                                 break;
                             }
                         }
@@ -771,11 +765,11 @@ namespace 通用
                     含锁词计数器++;
                 }
             }
-            return 换行符;
+            return 锁词位置;
         }
 
         //把锁词放回文章对应位置
-        private string 把锁死添加进文章(string nr, string 锁词位置参数)
+        private string 把锁词添加进文章(string nr, string 锁词位置参数)
         {
             if (锁词位置参数 == string.Empty)
             {
@@ -783,23 +777,23 @@ namespace 通用
             }
 
             //获取行值
-            var 分割文本 = UtilityHelper.分割文本(nr, "\r\n");
+            var 文本行 = UtilityHelper.分割文本(nr, "\r\n");
 
             //获取锁词位置
-            var 换行符 = UtilityHelper.分割文本(锁词位置参数, "|;");
+            var 锁词位置 = UtilityHelper.分割文本(锁词位置参数, "|;");
 
             var lastResult = string.Empty;//最终结果
             var 行号 = 0;//只数非空行，与计算锁词位置的计数一致
 
             //遍历行
-            for (var i = 0; i < 分割文本.Length; i++)
+            for (var i = 0; i < 文本行.Length; i++)
             {
                 //排除空白行
-                if (分割文本[i] != string.Empty)
+                if (文本行[i] != string.Empty)
                 {
                     var 词 = string.Empty;
                     //遍历锁死位置
-                    foreach (var item in 换行符)
+                    foreach (var item in 锁词位置)
                     {
                         //排除空白锁词
                         if (item != string.Empty)
@@ -821,11 +815,11 @@ namespace 通用
 
                     if (词 != string.Empty)
                     {
-                        lastResult += 分割文本[i] + 词;
+                        lastResult += 文本行[i] + 词;
                     }
                     else
                     {
-                        lastResult += 分割文本[i] + "\r\n";
+                        lastResult += 文本行[i] + "\r\n";
                     }
                     行号++;
                 }
@@ -861,21 +855,21 @@ namespace 通用
             //保存文件
             UtilityHelper.创建文件夹(UtilityHelper.qu_mulu() + @"存储目录\");
             string 保存路径 = UtilityHelper.qu_mulu() + @"存储目录\" + UtilityHelper.取当前详细时间() + ".txt";
-            string html = string.Empty;
-            html += "===============精选标题===============" + "\r\n";
-            foreach (ListViewItem i in listView_原标题.Items)
+            string 导出文本 = string.Empty;
+            导出文本 += "===============精选标题===============" + "\r\n";
+            foreach (ListViewItem item in listView_原标题.Items)
             {
-                html += i.SubItems[0].Text + "\r\n";
+                导出文本 += item.SubItems[0].Text + "\r\n";
             }
-            html += "===============智能修改后的标题===============" + "\r\n";
-            foreach (ListViewItem i in listView_修改标题.Items)
+            导出文本 += "===============智能修改后的标题===============" + "\r\n";
+            foreach (ListViewItem item in listView_修改标题.Items)
             {
-                html += i.SubItems[0].Text + "\r\n";
+                导出文本 += item.SubItems[0].Text + "\r\n";
             }
 
-            html = html.Replace("【", "").Replace("】", "");
+            导出文本 = 导出文本.Replace("【", "").Replace("】", "");
 
-            UtilityHelper.写入文件(html, 保存路径);
+            UtilityHelper.写入文件(导出文本, 保存路径);
 
             WaitTimes(2);
             UtilityHelper.打开目录并且选中文件(保存路径);
