@@ -28,7 +28,7 @@ namespace 通用
         private string[] picurls;
         private string ScText;
         private int 滚动条判断;
-        private int PreviousNi;
+        private int 上次顶行;
         private int oldoi;
         private int 判断谁选择;
         private System.Threading.Thread BatchThread;
@@ -281,10 +281,10 @@ namespace 通用
         public System.Windows.Forms.Button button导出标题;
         public string LicenseCode = "未认证";
         private string sget_old = string.Empty;
-        private string url = string.Empty;
+        private string 文章链接 = string.Empty;
         private string oldkey = string.Empty;
         private string TargetUrl = string.Empty;
-        private string sget_old1 = string.Empty;
+        private string 标题搜索页 = string.Empty;
         private string 原创度内容 = string.Empty;
         public Color BorderColor = Color.FromArgb(225, 225, 225);
         private string 标题生成器传递参数 = string.Empty;

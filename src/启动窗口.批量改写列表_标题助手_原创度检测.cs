@@ -208,10 +208,10 @@ namespace 通用
             this.label_生成标题进度.Visible = true;
             this.listView_原标题.Items.Clear();
             this.listView_修改标题.Items.Clear();
-            this.sget_old1 = null;
+            this.标题搜索页 = null;
             this.webView_标题生成.Source = new Uri("https://www.baidu.com/s?wd=" + UrlEncode(this.标题生成器传递参数.Replace("|", " ")) + "&ss=" + UtilityHelper.生成随机字符());
             int i = 60;
-            while (this.sget_old1 == null || this.sget_old1 == "null")
+            while (this.标题搜索页 == null || this.标题搜索页 == "null")
             {
                 WaitTime(1);
                 i--;
@@ -220,7 +220,7 @@ namespace 通用
                     break;
                 }
             }
-            string html = HtmlDiscode(格式化代码(this.sget_old1 ?? string.Empty)).Replace("\"", "'");
+            string html = HtmlDiscode(格式化代码(this.标题搜索页 ?? string.Empty)).Replace("\"", "'");
             string[] 标红词 = UtilityHelper.取中间_批量(html, "<em>", "</em>").Where(词 => 词 != string.Empty).Distinct().ToArray();
             foreach (string item in UtilityHelper.取中间_批量(html, "data-tools='{'title':'", "'}'"))
             {
@@ -242,7 +242,7 @@ namespace 通用
 
         private async void webView_标题生成_NavigationCompleted(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs e)
         {
-            this.sget_old1 = (await this.webView_标题生成.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML")).ToString();
+            this.标题搜索页 = await this.webView_标题生成.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
         }
 
         private void listView_原标题_Click(object sender, EventArgs e)
@@ -293,10 +293,10 @@ namespace 通用
                 return;
             }
             int 顶行 = this.listView_原标题.TopItem.Index;
-            if (顶行 != this.PreviousNi && 顶行 < this.listView_修改标题.Items.Count)
+            if (顶行 != this.上次顶行 && 顶行 < this.listView_修改标题.Items.Count)
             {
                 this.listView_修改标题.TopItem = this.listView_修改标题.Items[顶行];
-                this.PreviousNi = 顶行;
+                this.上次顶行 = 顶行;
             }
         }
         #endregion
@@ -304,7 +304,7 @@ namespace 通用
         #region 文章原创度检测
         private async void webView_原创度检测_NavigationCompleted(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs e)
         {
-            this.HtmlText = (await this.webView_原创度检测.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML")).ToString();
+            this.HtmlText = await this.webView_原创度检测.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
         }
 
         private string gethtmlycd(string url)

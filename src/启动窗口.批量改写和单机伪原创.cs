@@ -277,8 +277,7 @@ namespace 通用
         {
 
             sget = "空";
-            var result = await webView_fy.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
-            sget = result.ToString();
+            sget = await webView_fy.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
 
         }
 

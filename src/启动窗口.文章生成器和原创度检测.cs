@@ -21,7 +21,6 @@ namespace 通用
             webView_生成器.Visible = false;
             textBox_标题.Text = "正在处理数据中,请勿操作窗口控件......";
             textBox_内容.Text = "正在生成文章，请稍等......";
-            string dqkey = textBox_关键词.Text;
             UrlList = UtilityHelper.去除格式化数组空行(UrlList);
             int ssnum = UtilityHelper.GetRandNum(0,UrlList.Length-1);
             string s1 = UrlList[ssnum];
@@ -155,7 +154,7 @@ namespace 通用
                 i--;
                 if (i<=0)
                 {
-                    break;;
+                    break;
                 }
             }
             if (ScText==null)
@@ -173,8 +172,6 @@ namespace 通用
             string url = string.Empty;
             int i = 0;
             string html = "";
-            string resultstr = string.Empty;
-            string sypurl = string.Empty;
             int n = 5;
             if (key != string.Empty)
             {
@@ -196,7 +193,7 @@ namespace 通用
                         {
                             if (UtilityHelper.寻找文本(item,"baijiahao.baidu.com"))
                             {
-                                this.url += item+"|";
+                                this.文章链接 += item+"|";
                                 Console.WriteLine(item);
                             }
                         }
@@ -214,7 +211,7 @@ namespace 通用
                     }
                     textBox_内容.AppendText("数据加载进度："+ (100 * (z + 1) / n).ToString()+"%\r\n");
                 }
-                UrlList = UtilityHelper.分割文本(this.url, "|");
+                UrlList = UtilityHelper.分割文本(this.文章链接, "|");
                 if (UrlList.Length > 2)
                 {
                     oldkey = textBox_关键词.Text;
@@ -249,7 +246,6 @@ namespace 通用
             string key = textBox_关键词.Text;
             string url = string.Empty;
             int i = 0;
-            string resultstr = string.Empty;
             string sypurl = string.Empty;
             int n = 5;
             if (key != string.Empty)
@@ -271,7 +267,7 @@ namespace 通用
                             if (UtilityHelper.寻找文本(item, "baijiahao.baidu.com"))
                             {
                                 sypurl = UtilityHelper.取左边(item,"'");
-                                this.url += sypurl + "|";
+                                this.文章链接 += sypurl + "|";
                                 备用ss += UtilityHelper.取右边(item, "'>");
                             }
                         }
@@ -285,7 +281,7 @@ namespace 通用
                     备用ss = string.Empty;
                     textBox_内容.AppendText("数据加载进度：" + (100 * (z + 1) / n).ToString() + "%\r\n");
                 }
-                UrlList = UtilityHelper.分割文本(this.url, "|");
+                UrlList = UtilityHelper.分割文本(this.文章链接, "|");
                 if (UrlList.Length > 2)
                 {
                     oldkey = textBox_关键词.Text;
@@ -309,8 +305,6 @@ namespace 通用
             string key = textBox_关键词.Text;
             string url = string.Empty;
             int i = 0;
-            string resultstr = string.Empty;
-            string sypurl = string.Empty;
             int n = 5;
             if (key != string.Empty)
             {
@@ -337,7 +331,7 @@ namespace 通用
                         {
                             if (item != string.Empty)
                             {
-                                this.url += item+"|";
+                                this.文章链接 += item+"|";
                             }
                         }
                         if (old== 备用ss)
@@ -350,7 +344,7 @@ namespace 通用
                     }
                     textBox_内容.AppendText("数据加载进度：" + (100 * (z + 1) / n).ToString() + "%\r\n");
                 }
-                UrlList = UtilityHelper.分割文本(this.url, "|");
+                UrlList = UtilityHelper.分割文本(this.文章链接, "|");
                 if (UrlList.Length > 2)
                 {
                     oldkey = textBox_关键词.Text;
@@ -370,7 +364,7 @@ namespace 通用
 
         private async void webView_生成器_NavigationCompleted(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs e)
         {
-            ScText = (await webView_生成器.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML")).ToString();
+            ScText = await webView_生成器.CoreWebView2.ExecuteScriptAsync("document.getElementsByTagName('html')[0].innerHTML");
             
         }
         private void timer_生成器_Tick(object sender, EventArgs e)
@@ -625,7 +619,6 @@ namespace 通用
                     break;
             }
             fgnrs = 给数组固定数量(fgnrs, dqfgl);
-            int jcsl = fgnrs.Length;
             int jcjd = 0;
             float zxyc = 0.0f;
             int ydlsjl = 0;
@@ -757,7 +750,6 @@ namespace 通用
                     break;
             }
             fgnrs = 给数组固定数量(fgnrs, dqfgl);
-            int jcsl = fgnrs.Length;
             int jcjd = 0;
             float zxyc = 0.0f;
             int ydlsjl = 0;
@@ -901,7 +893,6 @@ namespace 通用
 
         private string quarc_ycd(string url)
         {
-            _= string.Empty;
             string html = gethtmlycd(url);
             while (UtilityHelper.寻找文本(html, "<body>error</body>"))
             {
@@ -922,7 +913,6 @@ namespace 通用
 
         private string quarc_ycd_w(string url)
         {
-            _ = string.Empty;
             string html = gethtmlycd(url);
             while (UtilityHelper.寻找文本(html, "<body>error</body>"))
             {
@@ -963,7 +953,6 @@ namespace 通用
                     break;
             }
             fgnrs = 给数组固定数量(fgnrs, dqfgl);
-            int jcsl = fgnrs.Length;
             int jcjd = 0;
             float zxyc = 0.0f;
             foreach (var item in fgnrs)

@@ -808,7 +808,7 @@ namespace 通用
             }
             else
             {
-                this.url = string.Empty;
+                this.文章链接 = string.Empty;
                 if (this.checkBox_sfwyc.Checked)
                 {
                     this.label_原创度展示.Text = "等待伪原创文章！";
