@@ -739,10 +739,7 @@ namespace 通用
 
         public static string 格式化代码(string srcText)
         {
-            srcText = 格式化html(srcText);
-            srcText = srcText.Replace("\\u003C", "<").Replace("\\u003E", ">").Replace("\\n", "\r\n").Replace("\\t", string.Empty)
-                .Replace("\\", string.Empty);
-            return srcText;
+            return 格式化html(srcText);
         }
 
         private void webView_keys_NavigationCompleted(object sender, Microsoft.Web.WebView2.Core.CoreWebView2NavigationCompletedEventArgs e)
